@@ -1,0 +1,70 @@
+using System.Threading;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Net.Sockets;
+using WCat_Comm;
+
+
+namespace WCat_Main
+{
+  internal class WCatC_MainCtrlUrlOpen : WCatC_MainCtrl
+  {
+    public WCatC_MainCtrlUrlOpen(WCatF_Main pMain) : base(pMain)
+    {
+    }
+
+    internal void RunOpen()
+    {
+      int selectedItemsCount = main.listView_ChkUrlList.SelectedItems.Count;
+      // For one selected page, the button is disabled for 3 seconds after the browser is launched.
+      if (selectedItemsCount == 1)
+      {
+        int sIndex = ComLst.Get_SelectedItems_Index(main.listView_ChkUrlList, 0);
+        WCat_Comm.Group iwcatData = new WCat_Comm.Group();
+        UrlInfo urlInfo = new WCat_Comm.UrlInfo(iwcatData.getRegistUrlKey(sIndex));
+        string url = urlInfo.ita06_OpnUrl;
+        try
+        {
+          Process.Start(url);
+        }
+        catch
+        {
+          // A failed launch returns at once and leaves the button enabled.
+          MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", (object) url), "error");
+          return;
+        }
+        main.button_Open.Enabled = false;
+        Thread.Sleep(3000);
+        main.button_Open.Enabled = true;
+      }
+      else
+      {
+        if (selectedItemsCount <= 1)
+          return;
+        main.button_Open.Enabled = false;
+        // Pages are opened in selection order with a 3 second pause after each. The first failure
+        // stops the rest.
+        for (int index = 0; index < selectedItemsCount; ++index)
+        {
+          int sIndex = ComLst.Get_SelectedItems_Index(main.listView_ChkUrlList, index);
+          WCat_Comm.Group iwcatData = new WCat_Comm.Group();
+          UrlInfo urlInfo = new WCat_Comm.UrlInfo(iwcatData.getRegistUrlKey(sIndex));
+          string url = urlInfo.ita06_OpnUrl;
+          try
+          {
+            Process.Start(url);
+          }
+          catch
+          {
+            MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", (object) url), "error");
+            break;
+          }
+          // The sleep runs on the calling thread, so the window does not respond while pages are
+          // being opened.
+          Thread.Sleep(3000);
+        }
+        main.button_Open.Enabled = true;
+      }
+    }
+  }
+}
