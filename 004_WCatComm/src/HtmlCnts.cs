@@ -102,7 +102,7 @@ namespace WCat_Comm {
             string htmlSrc = this.htmlTxt.ToLower();
             string tagAllStr = null;
             // chrAuto stands for "not yet decided" and sends detection on to the next step.
-            int charCode = WCst.CHARCOD.chrAuto;
+            int charCode = ComCst.CharCd.Index.UnKnown;
             if (htmlSrc.Contains("charset")) {
                 // Checks the first "charset" declaration up to the next ">" before any "encoding"
                 // declaration.
@@ -111,7 +111,7 @@ namespace WCat_Comm {
                     charCode = this.selectCharCode(tagAllStr);
                 }
             }
-            if (charCode == WCst.CHARCOD.chrAuto) {
+            if (charCode == ComCst.CharCd.Index.UnKnown) {
                 if (htmlSrc.Contains("encoding")) {
                     tagAllStr = ComFnc.getTagDataFirstOne("encoding", ">", htmlSrc);
                     if (tagAllStr != null) {
@@ -119,7 +119,7 @@ namespace WCat_Comm {
                     }
                 }
             }
-            if (charCode == WCst.CHARCOD.chrAuto) {
+            if (charCode == ComCst.CharCd.Index.UnKnown) {
                 // As a last step the whole source is scanned for any encoding keyword, so a stray
                 // word such as "utf" in body text can decide the result.
                 charCode = this.selectCharCode(htmlSrc);
@@ -130,21 +130,21 @@ namespace WCat_Comm {
         //  文字コードの種類を選択する
         //-------------------------------------------------------------------------
         private int selectCharCode(string pConts) {
-            int charCode = WCst.CHARCOD.chrAuto;
+            int charCode = ComCst.CharCd.Index.UnKnown;
             // Order matters: "shift" and "sjis" must be tested before "jis", which is a substring
             // of both.
             if (pConts.Contains("euc")) {
-                charCode = WCst.CHARCOD.chrEuc;
+                charCode = ComCst.CharCd.Index.EUC_JP;
             } else if (pConts.Contains("shift")) {
-                charCode = WCst.CHARCOD.chrShiftJis;
+                charCode = ComCst.CharCd.Index.SJIS;
             } else if (pConts.Contains("sjis")) {
-                charCode = WCst.CHARCOD.chrShiftJis;
+                charCode = ComCst.CharCd.Index.SJIS;
             } else if (pConts.Contains("jis")) {
-                charCode = WCst.CHARCOD.chrJis;
+                charCode = ComCst.CharCd.Index.JIS;
             } else if (pConts.Contains("utf")) {
-                charCode = WCst.CHARCOD.chrUtf;
+                charCode = ComCst.CharCd.Index.UTF;
             } else if (pConts.Contains("iso-2022")) {
-                charCode = WCst.CHARCOD.chrShiftJis;
+                charCode = ComCst.CharCd.Index.JIS;
             }
             return charCode;
         }
@@ -410,6 +410,27 @@ namespace WCat_Comm {
                 retUrl = ComFnc.getFirstDomain( pUrlName ) + "/" + ComFnc.simbolToChar(pHref.Trim());
             }
             return retUrl;
+        }
+    }
+}
+
+namespace WCat_Comm {
+    //=============================================================================
+    //  HTMLソースのキャッシュ（プロセスで一つ）
+    //=============================================================================
+    public class HtmlCnts {
+        private static HtmlCnts htmlCnts;
+        public int CharCod { get; set; }
+        public string HtmlCod { get; set; }
+
+        private HtmlCnts() {
+            this.CharCod = -1;
+        }
+        public static HtmlCnts CreateHtmlCnts() {
+            if (htmlCnts == null) {
+                htmlCnts = new HtmlCnts();
+            }
+            return htmlCnts;
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace AlnoRio
+namespace WCat_Comm
 {
     /// <summary>
     /// Static helpers over a ListView's rows. Each checks the row index, or the index among the
