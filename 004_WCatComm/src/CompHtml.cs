@@ -183,9 +183,7 @@ namespace WCat_Comm
 
                 if (rstComp == false)
                 {
-                    // The forward search stops before the last current line, so a match found only
-                    // on that line is not seen.
-                    for (int nIdx = bIdx + 1; nIdx < (pNowLnNum - 1); nIdx++)
+                    for (int nIdx = bIdx + 1; nIdx < pNowLnNum; nIdx++)
                     {
                         if (befHtmlAy[bIdx].Length == nowHtmlAy[nIdx].Length)
                         {
@@ -290,7 +288,7 @@ namespace WCat_Comm
 
                 if (rstComp == false)
                 {
-                    for (int nIdx = bIdx + 1; nIdx < (pNowLnNum - 1); nIdx++)
+                    for (int nIdx = bIdx + 1; nIdx < pNowLnNum; nIdx++)
                     {
                         if (befHtmlAy[bIdx].Length == nowHtmlAy[nIdx].Length)
                         {
