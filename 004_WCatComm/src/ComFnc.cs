@@ -1055,10 +1055,54 @@ namespace WCat_Comm
             return maxUrl;
         }
 
+        // Mono では他のプログラムも "mono" の名前で動くので、名前で見つからないときは
+        // /proc/<pid>/cmdline に書かれたプログラム(.exe)名で探す.
+        private static System.Diagnostics.Process[] getProcessesByName(string pName)
+        {
+            System.Diagnostics.Process[] found = System.Diagnostics.Process.GetProcessesByName(pName);
+            if (found.Length > 0 || !System.IO.Directory.Exists("/proc"))
+            {
+                return found;
+            }
+            System.Collections.Generic.List<System.Diagnostics.Process> lst = new System.Collections.Generic.List<System.Diagnostics.Process>();
+            foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcesses())
+            {
+                try
+                {
+                    foreach (string arg in System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0'))
+                    {
+                        string exe = arg.Replace('\\', '/');
+                        if (exe.EndsWith(".exe") && System.IO.Path.GetFileNameWithoutExtension(exe) == pName)
+                        {
+                            lst.Add(p);
+                            break;
+                        }
+                    }
+                }
+                catch { }
+            }
+            return lst.ToArray();
+        }
+
+        // URL やファイル(.html)を既定のアプリ（ブラウザ）で開く.
+        // Mono(Unix)はシェル起動ができないので xdg-open に渡す（相対パスは "/" 区切り）.
+        public static void openByShell(string pTarget)
+        {
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+            {
+                string target = pTarget.StartsWith(".\\") ? pTarget.Replace('\\', '/') : pTarget;
+                System.Diagnostics.Process.Start("xdg-open", "\"" + target + "\"");
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(pTarget);
+            }
+        }
+
         public static bool openerRunCheck()
         {
             Boolean rtnFlg = false;
-            System.Diagnostics.Process[] P1 = System.Diagnostics.Process.GetProcessesByName("WCatOpener");
+            System.Diagnostics.Process[] P1 = getProcessesByName("WCatOpener");
             // The result is true as soon as at least one process with this exact name, without
             // ".exe", exists in the current session.
             foreach (System.Diagnostics.Process X in P1)
@@ -1071,7 +1115,7 @@ namespace WCat_Comm
         public static bool wcatRunCheck()
         {
             Boolean rtnFlg = false;
-            System.Diagnostics.Process[] P1 = System.Diagnostics.Process.GetProcessesByName("WhiteCat");
+            System.Diagnostics.Process[] P1 = getProcessesByName("WhiteCat");
 
             foreach (System.Diagnostics.Process X in P1)
             {
@@ -1083,7 +1127,7 @@ namespace WCat_Comm
         public static bool achkRunCheck()
         {
             Boolean rtnFlg = false;
-            System.Diagnostics.Process[] P1 = System.Diagnostics.Process.GetProcessesByName("WCatAutoChker");
+            System.Diagnostics.Process[] P1 = getProcessesByName("WCatAutoChker");
 
             foreach (System.Diagnostics.Process X in P1)
             {

@@ -63,7 +63,7 @@ namespace WCat_Comm
             Thread.Sleep(1000);
             // Opens the file from the working directory with its associated program, so the
             // working directory must be the one the page was written into.
-            Process.Start(".\\IndexAllLst.html");
+            ComFnc.openByShell(".\\IndexAllLst.html");
         }
 
     }

@@ -55,7 +55,7 @@ namespace WCat_SetFrm_Form
                 }
 
                 //フレームファイルオープン
-                Process.Start(wkUri.AbsoluteUri);
+                ComFnc.openByShell(wkUri.AbsoluteUri);
 
             }
             catch

@@ -33,7 +33,7 @@ namespace WCat_SetRss_Form
             {
                 // The default browser opens the URL. A launch failure shows a message instead of
                 // throwing.
-                Process.Start(selUri.AbsoluteUri);
+                ComFnc.openByShell(selUri.AbsoluteUri);
             }
             catch
             {

@@ -500,7 +500,7 @@ namespace WCatAutoChecker {
                 try {
                     // When the open fails, a message is shown and the method returns without
                     // sleeping or reactivating the form.
-                    Process.Start(url);
+                    ComFnc.openByShell(url);
                 }
                 catch {
                     MsgBoxCtrl.show($"Cannot Open URL：{url}！", "error");

@@ -63,7 +63,7 @@ internal class WCat_AutoChkCtrlTagHist : WCat_AutoChkCtrl
 			{
 				// Process.Start opens the URL with the system handler; any failure is reported and
 				// the rest is skipped.
-				Process.Start( aOpenUrl ) ;
+				ComFnc.openByShell( aOpenUrl ) ;
 			}
 			catch
 			{

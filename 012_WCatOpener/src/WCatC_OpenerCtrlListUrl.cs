@@ -33,7 +33,7 @@ namespace WCat_Opener {
 
                 string wOpnUrl      =   wUrlInfo.ita06_OpnUrl;
                 try{
-                    Process.Start( wOpnUrl );
+                    ComFnc.openByShell( wOpnUrl );
                 } catch{
                     MsgBoxCtrl.show( String.Format( "Cannot Open URL：{0}！" , wOpnUrl ) , "error" );
                     return;

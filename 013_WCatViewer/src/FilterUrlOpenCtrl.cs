@@ -94,7 +94,7 @@ namespace WCat_Viewer
                 {
                     // Process.Start hands the URL to the shell, which opens it with the default
                     // browser.
-                    System.Diagnostics.Process.Start(url);
+                    ComFnc.openByShell(url);
                 }
                 catch
                 {

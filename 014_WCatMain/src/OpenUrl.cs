@@ -29,7 +29,7 @@ namespace WCat_Main
 
                 string w_OpnUrlDir = w_UrlInfo.ita06_OpnUrl;
 
-                Process.Start(w_OpnUrlDir);
+                WCat_Comm.ComFnc.openByShell(w_OpnUrlDir);
                 
                 // Waits five seconds between pages so each browser launch can finish before the
                 // next one starts.

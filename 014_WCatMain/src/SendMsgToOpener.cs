@@ -43,7 +43,7 @@ namespace WCat_Main
                     // This registration must come before the new below, so that new yields a
                     // remoting proxy to the opener's URL instead of a local object.
                     RemotingConfiguration.RegisterWellKnownClientType(typeof(ProcessCom.ServiceClass),
-                        "http://localhost:9031/wcopener");
+                        "http://127.0.0.1:9031/wcopener");
                     scOpener = new ProcessCom.ServiceClass();
                 }
                 catch

@@ -531,7 +531,7 @@ namespace WCat_Main
                         diffHtml.doMakeUpdLstHtml(pOpenLst);
 
                         // open
-                        Process.Start(".\\IndexUpdLst.html");
+                        ComFnc.openByShell(".\\IndexUpdLst.html");
                         break;
                 }
             }

@@ -25,7 +25,7 @@ namespace WCat_Main
         string url = urlInfo.ita06_OpnUrl;
         try
         {
-          Process.Start(url);
+          ComFnc.openByShell(url);
         }
         catch
         {
@@ -52,7 +52,7 @@ namespace WCat_Main
           string url = urlInfo.ita06_OpnUrl;
           try
           {
-            Process.Start(url);
+            ComFnc.openByShell(url);
           }
           catch
           {

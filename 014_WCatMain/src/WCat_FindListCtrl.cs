@@ -76,7 +76,7 @@ namespace WCat_Main
                 // unchanged.
                 try
                 {
-                    Process.Start(urlOpn);
+                    ComFnc.openByShell(urlOpn);
                 }
                 catch
                 {
