@@ -29,7 +29,7 @@ namespace WCat.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(dst));
                 File.Copy(f, dst);
             }
-            foreach (string d in new[] { "work", "History", "html/AllLst", "html/UpdLst", "debug" })
+            foreach (string d in new[] { "work", "History", "html/AllLst", "html/UpdLst", "debug", "init/AChkList", "AChkHist" })
                 Directory.CreateDirectory(Path.Combine(Dir, d));
             for (int i = 1; i <= 10; i++) Directory.CreateDirectory(Path.Combine(Dir, "group", $"group{i:00}"));
             oldDir = Environment.CurrentDirectory;
@@ -44,6 +44,29 @@ namespace WCat.Tests
             try { Directory.Delete(Dir, true); } catch { }
         }
 
+        protected static T Ctl<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+        /// <summary>
+        /// Points the browser at the xdg-open stand-in and returns the log it writes.
+        /// </summary>
+        protected string BrowserLog()
+        {
+            string stubs = Path.Combine(Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')), "stubs");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.StartsWith(stubs)) Environment.SetEnvironmentVariable("PATH", stubs + ":" + path);
+            string log = Path.Combine(Dir, "browser.log");
+            Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
+            return log;
+        }
+
+        /// <summary>Waits up to 5 s for the browser stand-in's log and returns its lines.</summary>
+        protected static string[] Opened(string log)
+        {
+            for (int i = 0; i < 50 && !File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+            System.Threading.Thread.Sleep(100);
+            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+        }
+
         protected static string Read(string rel) => File.ReadAllText(Path.Combine(Environment.CurrentDirectory, rel.Replace('\\', '/')));
 
         /// <summary>
@@ -55,15 +78,25 @@ namespace WCat.Tests
             var seen = new List<string>();
             var open = new HashSet<Form>();
             foreach (Form f in Application.OpenForms) open.Add(f);
+            var busy = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
+            // The work is posted rather than done in Tick, so that a dialog it opens is met by
+            // later ticks (Mono does not tick again while a Tick handler runs).
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
                 {
-                    if (open.Contains(f) || !f.Modal) continue;
-                    if (handle != null && !handle(f)) continue;
-                    seen.Add(f is MsgBox m ? f.Text + ":" + m.msgText01.Text : f.Text);
-                    f.Close();
+                    if (open.Contains(f) || !f.Modal || !f.Visible || busy.Contains(f)) continue;
+                    busy.Add(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        if (handle == null || handle(f))
+                        {
+                            seen.Add(f is MsgBox m ? f.Text + ":" + m.msgText01.Text : f.Text);
+                            f.Close();
+                        }
+                        busy.Remove(f);
+                    }));
                 }
             };
             timer.Start();

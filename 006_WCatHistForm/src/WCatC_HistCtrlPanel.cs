@@ -189,11 +189,9 @@ namespace WCat_Hist_Form
         //HISTORYグリッドの文字色を設定する
         private void gridColorSet()
         {
-            // Both loops stop one short of the count, so the last column and the last row, which
-            // is the grid's new-row line when adding is allowed, are never coloured.
-            for (int colIdx = 0; colIdx < main.dataGridView_History.ColumnCount - 1; colIdx++)
+            for (int colIdx = 0; colIdx < main.dataGridView_History.ColumnCount; colIdx++)
             {
-                for (int rowIdx = 0; rowIdx < main.dataGridView_History.RowCount - 1; rowIdx++)
+                for (int rowIdx = 0; rowIdx < main.dataGridView_History.RowCount; rowIdx++)
                 {
                     // Value must be non-null for ToString; every cell in the coloured range is
                     // filled by runHist.

@@ -13,10 +13,10 @@ namespace WCat_Hist_Form
         /// </summary>
         public WCatF_Hist()
         {
+            // 操作クラスのインスタンス化（InitializeComponent 中のリサイズでも使われる）
+            ctrl = new WCatC_HistCtrlPanel(this);
             // Callers must set argIn before showing the form, because the Load handler reads it.
             InitializeComponent();
-            // 操作クラスのインスタンス化
-            ctrl = new WCatC_HistCtrlPanel(this);
         }
 
         // ＷＣａｔ履歴 起動時

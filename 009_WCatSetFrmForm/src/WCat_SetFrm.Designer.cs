@@ -64,7 +64,6 @@ namespace WCat_SetFrm_Form
 			// 
 			// button_FrmSet
 			// 
-			this.button_FrmSet.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_FrmSet.Enabled = false;
 			this.button_FrmSet.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.button_FrmSet.Location = new System.Drawing.Point(161, 236);
@@ -132,6 +131,7 @@ namespace WCat_SetFrm_Form
 			this.Name = "WCat_SetFrm";
 			this.Text = "フレーム設定";
 			this.Load += new System.EventHandler(this.WCat_AddSetFrm_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WCat_SetRss_FormClosing);
 			this.ResumeLayout(false);
 
 		}

@@ -239,6 +239,9 @@ namespace WCat_SetFrm_Form
 
 				//非同期処理フラグOFF > 画面閉じる制御を再開始
 				setFlg = false;
+
+				//成功したときだけ閉じる（失敗時は開いたまま）
+				this.DialogResult = DialogResult.OK;
 			}
 		}
 

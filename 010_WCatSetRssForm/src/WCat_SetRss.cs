@@ -136,7 +136,6 @@ namespace WCat_SetRss_Form
             // 
             // button_RssSet
             // 
-            this.button_RssSet.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_RssSet.Enabled = false;
             this.button_RssSet.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.button_RssSet.Location = new System.Drawing.Point(161, 236);
@@ -237,9 +236,7 @@ namespace WCat_SetRss_Form
             // 設定ボタンクリック処理で閉じないようにする
             if (this.setFlg)
             {
-                // The set button has DialogResult OK, so the form tries to close right after its
-                // handler. After a failed download this keeps the dialog open. Resetting the flag
-                // lets the next close go through.
+                // A close asked for while the set button's download runs is held back once.
                 e.Cancel = true;
                 setFlg = false;
             }
@@ -290,11 +287,11 @@ namespace WCat_SetRss_Form
             bool _retDwnLd = this.ctrlSet.runRssSet(ref this.selRssUrl);
             if (_retDwnLd)
             {
-                // URL and OK are stored only on success. Clearing setFlg lets the pending close
-                // from DialogResult OK go ahead.
+                // URL and OK are stored only on success, and only then does the dialog close.
                 this.argOut.SelRssUrl = this.selRssUrl;
                 this.argOut.RetResult = DialogResult.OK;
                 this.setFlg = false;
+                this.DialogResult = DialogResult.OK;
             }
         }
 
