@@ -34,6 +34,12 @@ namespace WCat.Tests
             return Root + path;
         }
 
+        public string Set(string path, byte[] body)
+        {
+            lock (pages) pages[path] = body;
+            return Root + path;
+        }
+
         private void Serve()
         {
             while (listener.IsListening)

@@ -79,6 +79,7 @@ namespace WCat.Tests
             var open = new HashSet<Form>();
             foreach (Form f in Application.OpenForms) open.Add(f);
             var busy = new HashSet<Form>();
+            Exception failure = null;
             var timer = new Timer { Interval = 100 };
             // The work is posted rather than done in Tick, so that a dialog it opens is met by
             // later ticks (Mono does not tick again while a Tick handler runs).
@@ -90,9 +91,17 @@ namespace WCat.Tests
                     busy.Add(f);
                     f.BeginInvoke((Action)(() =>
                     {
-                        if (handle == null || handle(f))
+                        try
                         {
-                            seen.Add(f is MsgBox m ? f.Text + ":" + m.msgText01.Text : f.Text);
+                            if (handle == null || handle(f))
+                            {
+                                seen.Add(f is MsgBox m ? f.Text + ":" + m.msgText01.Text : f.Text);
+                                f.Close();
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
                             f.Close();
                         }
                         busy.Remove(f);
@@ -101,6 +110,7 @@ namespace WCat.Tests
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) throw new Exception("in a dialog", failure);
             return seen;
         }
     }

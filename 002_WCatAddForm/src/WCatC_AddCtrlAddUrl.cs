@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Text.RegularExpressions;
 using WCat_Comm;
 
 namespace WCat_Add_Form
@@ -75,7 +74,7 @@ namespace WCat_Add_Form
                 setUrlInfoToFile(wKey, wAddTime, main.textBox_UrlTitle.Text);
 
                 // Workフォルダのファイルをkeyフォルダに移動
-                ComFnc.MoveFleWrkToGrp(ComCst.DataKind.URL, wKey);
+                ComFnc.MoveFleWrkToGrp(ComCst.DataKind.Non, wKey);
 
                 // The work folder is cleared on both paths so leftover files from an earlier
                 // attempt cannot be mistaken for this URL's data.

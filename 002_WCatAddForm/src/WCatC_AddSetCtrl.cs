@@ -92,7 +92,7 @@ namespace WCat_Add_Form
         setExistColor(cBoxHtml[i], htmCtl.getTagDataHtmlSrc(
                                               WCat_Comm.CstTag.Start.Item[i],
                                               WCat_Comm.CstTag.End.Item[i],
-                                                          out ret));
+                                                          ref ret));
       }
     }
     //--------------------------

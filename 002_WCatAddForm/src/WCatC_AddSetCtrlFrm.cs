@@ -36,12 +36,12 @@ namespace WCat_Add_Form
       // Results other than OK and Cancel leave pTreatSrc and the form unchanged.
       switch ( argOut.RetResult ) {
         case DialogResult.OK:     // 通常終了
-          pTreatSrc = WCat_Comm.ComCst.DataKind.FromFrame;
+          pTreatSrc = WCat_Comm.ComCst.DataKind.Frm;
           main.textBox_CheckURL.Text = argOut.SelFrmUrl;
           setSelectFrm();
           break;
         case DialogResult.Cancel: // キャンセルボタン押下
-          pTreatSrc = WCat_Comm.ComCst.DataKind.FromHtml;
+          pTreatSrc = WCat_Comm.ComCst.DataKind.Htm;
           setCancelFrm();
           break;
       }

@@ -138,21 +138,21 @@ namespace WCat_Add_Form
     internal void runSrcCharCodeByMain(WCat_Comm.ComCst.DataKind pTreatSrc ) {
       // Re-decodes the current file with the newly chosen encoding; the line count and tag colours
       // are not refreshed here.
-      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.FromHtml ) {
+      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.Htm ) {
         WCat_Comm.CtrlHtml htmCtl =
           new WCat_Comm.CtrlHtml(WCat_Comm.ComCst.Path.HtmDwnLd,
           main.comboBox_CharCode.SelectedIndex );
         main.textBox_Title.Text = htmCtl.getTitle();
         main.richTextBox_Source.Text = WCat_Comm.ComFnc.viewSourceText( htmCtl.HtmlCod );
       }
-      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.FromRss ) {
+      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.Rss ) {
         WCat_Comm.CtrlHtml htmCtl =
           new WCat_Comm.CtrlHtml(WCat_Comm.ComCst.Path.RssDwnLd,
           main.comboBox_CharCode.SelectedIndex );
         main.textBox_Title.Text = htmCtl.getTitle();
         main.richTextBox_Source.Text = WCat_Comm.ComFnc.viewSourceText( htmCtl.HtmlCod );
       }
-      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.FromFrame ) {
+      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.Frm ) {
         WCat_Comm.CtrlHtml htmCtl =
           new WCat_Comm.CtrlHtml(WCat_Comm.ComCst.Path.FrmDwnLd,
           main.comboBox_CharCode.SelectedIndex );
@@ -270,13 +270,13 @@ namespace WCat_Add_Form
     internal void runChgLineConts( WCat_Comm.ComCst.DataKind pTreatSrc ) {
       // Only the three download kinds recompute the count; any other kind leaves the total line
       // number as it is.
-      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.FromHtml ) {
+      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.Htm ) {
         setChgLineContsNotBef( WCat_Comm.ComCst.Path.HtmDwnLd );
       }
-      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.FromRss ) {
+      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.Rss ) {
         setChgLineContsNotBef( WCat_Comm.ComCst.Path.RssDwnLd );
       }
-      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.FromFrame ) {
+      if ( pTreatSrc == WCat_Comm.ComCst.DataKind.Frm ) {
         setChgLineContsNotBef( WCat_Comm.ComCst.Path.FrmDwnLd );
       }
     }

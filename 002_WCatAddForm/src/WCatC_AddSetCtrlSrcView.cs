@@ -21,13 +21,13 @@ namespace WCat_Add_Form
       // The source kind picks which downloaded file is viewed; any other kind passes null as the
       // path argument.
       switch ( pTreatSrc ) {
-        case WCat_Comm.ComCst.DataKind.FromHtml:
+        case WCat_Comm.ComCst.DataKind.Htm:
           htmPath = WCat_Comm.ComCst.Path.HtmDwnLd;
           break;
-        case WCat_Comm.ComCst.DataKind.FromRss:
+        case WCat_Comm.ComCst.DataKind.Rss:
           htmPath = WCat_Comm.ComCst.Path.RssDwnLd;
           break;
-        case WCat_Comm.ComCst.DataKind.FromFrame:
+        case WCat_Comm.ComCst.DataKind.Frm:
           htmPath = WCat_Comm.ComCst.Path.FrmDwnLd;
           break;
         default: htmPath = null;

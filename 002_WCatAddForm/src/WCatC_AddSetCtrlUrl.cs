@@ -52,7 +52,7 @@ namespace WCat_Add_Form
         //  データファイルペイン移動
         //  データファイルを移動しなくても良いかも知れないが・・・更新チェックしないで移動しないと
         //  メインの移動ボタンを押下したときに戸惑うこともあるかなと。
-        WCat_Comm.ComFnc.MoveFleWrkToGrp(ComCst.DataKind.NotCheck, urlMainKey); // 更新チェックしない
+        WCat_Comm.ComFnc.MoveFleWrkToGrp(ComCst.DataKind.Non, urlMainKey); // 更新チェックしない
       }
       // Runs on both paths, so all three temporary downloads are gone after any successful add.
       WCat_Comm.ComFnc.DeleteFile(WCat_Comm.ComCst.Path.HtmDwnLd);    // ダウンロードしたHTML削除

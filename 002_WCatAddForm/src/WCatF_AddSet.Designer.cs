@@ -1850,7 +1850,6 @@ namespace WCat_Add_Form
             // 
             // button_Frm
             // 
-            this.button_Frm.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Frm.Enabled = false;
             this.button_Frm.Font = new System.Drawing.Font("メイリオ", 9F);
             this.button_Frm.Location = new System.Drawing.Point(340, 17);
@@ -1863,7 +1862,6 @@ namespace WCat_Add_Form
             // 
             // button_Rss
             // 
-            this.button_Rss.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Rss.Enabled = false;
             this.button_Rss.Font = new System.Drawing.Font("メイリオ", 9F);
             this.button_Rss.Location = new System.Drawing.Point(418, 17);

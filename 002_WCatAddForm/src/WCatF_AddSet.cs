@@ -84,8 +84,7 @@ namespace WCat_Add_Form
             // 子フォーム表示中は終了キャンセル
             if (childShow)
             {
-                // Cancels the close started by the Frame/RSS buttons, whose DialogResult is OK,
-                // while their child dialog was shown.
+                // Holds back a close asked for while the Frame/RSS child dialog was shown.
                 e.Cancel = true;
             }
             // Reset on every close attempt, so the next close (add or cancel) is not blocked as

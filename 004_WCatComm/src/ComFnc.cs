@@ -1694,7 +1694,7 @@ namespace WCat_Comm
             try
             {
                 //アイコンを使って、ImageList.Imagesに追加する
-                il.Images.Add(System.Drawing.Image.FromFile(icoPath));
+                il.Images.Add(ComFnc.createImage(icoPath));
             }
             catch
             {

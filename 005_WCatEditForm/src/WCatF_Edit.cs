@@ -2590,7 +2590,6 @@ namespace WCat_Edit_Form
             // 
             // button_Frm
             // 
-            this.button_Frm.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Frm.Enabled = false;
             this.button_Frm.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.button_Frm.Location = new System.Drawing.Point(335, 26);
@@ -2603,7 +2602,6 @@ namespace WCat_Edit_Form
             // 
             // button_Rss
             // 
-            this.button_Rss.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Rss.Enabled = false;
             this.button_Rss.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.button_Rss.Location = new System.Drawing.Point(414, 26);
