@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using WCat_Comm;
-using WCat_SetRss;
 
 namespace WCat_Edit_Form
 {

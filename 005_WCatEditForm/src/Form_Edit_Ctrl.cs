@@ -158,9 +158,9 @@ namespace WCat_Edit_Form
             }
             this.main.textBox_ChgLineNum.Text = "-";
 
-            // The loop runs to CstTag.Array.SIZE, not cBoxHtml.Length, so if SIZE exceeds the
+            // The loop runs to CstTag.Num, not cBoxHtml.Length, so if SIZE exceeds the
             // number of boxes listed above, indexing cBoxHtml throws IndexOutOfRangeException.
-            for (int iCb = 0; iCb < CstTag.Array.SIZE; iCb++)
+            for (int iCb = 0; iCb < CstTag.Num; iCb++)
             {
                 // retParse is passed by ref and reused across every tag; only the returned size
                 // decides the colour here.
@@ -240,7 +240,7 @@ namespace WCat_Edit_Form
                 case DialogResult.Cancel:
                     // Cancel always goes back to HTML and reloads the start file, even if an RSS
                     // feed was shown before.
-                    pTreatSrc = ComCst.DataKind.Html;
+                    pTreatSrc = ComCst.DataKind.Htm;
                     this.setCancelRss();
                     break;
             }

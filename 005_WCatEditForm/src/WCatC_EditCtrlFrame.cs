@@ -48,7 +48,7 @@ namespace WCat_Edit_Form
             {
                 case DialogResult.OK:
                     // リンクのクリック等後
-                    pTreatSrc = ComCst.DataKind.FRM;
+                    pTreatSrc = ComCst.DataKind.Frm;
                     // The selected frame URL becomes the check URL, and the frame download is then
                     // loaded.
                     main.textBox_CheckURL.Text = set_argOut.SelFrmUrl; // 判定先URL
@@ -56,7 +56,7 @@ namespace WCat_Edit_Form
                     break;
                 case DialogResult.Cancel:
                     // 中止ボタン押下後
-                    pTreatSrc = ComCst.DataKind.HTM;
+                    pTreatSrc = ComCst.DataKind.Htm;
                     setCancelFrm();
                     break;
             }

@@ -129,7 +129,7 @@ namespace WCat_Edit_Form
         // 文字コード変更時
         internal void runCharCodeChgByMain(ComCst.DataKind pTreatSrc)
         {
-            if (pTreatSrc == ComCst.DataKind.HTM)
+            if (pTreatSrc == ComCst.DataKind.Htm)
             {
                 CtrlHtml htmlHis = new CtrlHtml(ComCst.Path.HtmDwnLd, main.comboBox_CharCode.SelectedIndex);
                 // ＨＴＭＬソース表示用テキストボックスに値をセットする。
@@ -138,7 +138,7 @@ namespace WCat_Edit_Form
                 // ページタイトルテキストボックスを更新する。
                 main.textBox_Title.Text = htmlHis.getTitle();
             }
-            if (pTreatSrc == ComCst.DataKind.RSS)
+            if (pTreatSrc == ComCst.DataKind.Rss)
             {
                 CtrlHtml htmlHis = new CtrlHtml(ComCst.Path.RssDwnLd, main.comboBox_CharCode.SelectedIndex);
                 // ＨＴＭＬソース表示用テキストボックスに値をセットする。
@@ -147,7 +147,7 @@ namespace WCat_Edit_Form
                 // ページタイトルテキストボックスを更新する。
                 main.textBox_Title.Text = htmlHis.getTitle();
             }
-            if (pTreatSrc == ComCst.DataKind.FRM)
+            if (pTreatSrc == ComCst.DataKind.Frm)
             {
                 CtrlHtml htmlHis = new CtrlHtml(ComCst.Path.FrmDwnLd, main.comboBox_CharCode.SelectedIndex);
                 // ＨＴＭＬソース表示用テキストボックスに値をセットする。
@@ -367,12 +367,12 @@ namespace WCat_Edit_Form
         {
             switch (pTagChg)
             {
-                case ComCst.TagChange.BEF_SET:
-                case ComCst.TagChange.NOW_SET:
+                case ComCst.TagChange.OnNo:
+                case ComCst.TagChange.OffNo:
                     pChkBox.ForeColor = Color.Blue;
                     break;
-                case ComCst.TagChange.BEF_NOT:
-                case ComCst.TagChange.NOW_NOT:
+                case ComCst.TagChange.OnYes:
+                case ComCst.TagChange.OffYes:
                     pChkBox.ForeColor = Color.Red;
                     break;
             }
@@ -464,7 +464,7 @@ namespace WCat_Edit_Form
             int nowLineNum = -1;
             int chgLinePar = -1;
             int retPar = -1;
-            if (pTreatSrc == ComCst.DataKind.HTM)
+            if (pTreatSrc == ComCst.DataKind.Htm)
             {
                 if (File.Exists(ComFnc.GetPathUrlBefData(urlMainKey)))
                 {
@@ -487,11 +487,11 @@ namespace WCat_Edit_Form
                     setChgLineContsNotBef(ComFnc.GetPathUrlNowData(urlMainKey));
                 }
             }
-            else if (pTreatSrc == ComCst.DataKind.RSS)
+            else if (pTreatSrc == ComCst.DataKind.Rss)
             {
                 setChgLineContsNotBef(ComCst.Path.RssDwnLd);
             }
-            else if (pTreatSrc == ComCst.DataKind.FRM)
+            else if (pTreatSrc == ComCst.DataKind.Frm)
             {
                 setChgLineContsNotBef(ComCst.Path.FrmDwnLd);
             }

@@ -22,13 +22,13 @@ namespace WCat_Edit_Form
             // Any other kind leaves the path null, and that null is still passed to the viewer.
             switch (pTreatSrc)
             {
-                case ComCst.DataKind.HTM:
+                case ComCst.DataKind.Htm:
                     srcDtPath = ComCst.Path.HtmDwnLd;
                     break;
-                case ComCst.DataKind.RSS:
+                case ComCst.DataKind.Rss:
                     srcDtPath = ComCst.Path.RssDwnLd;
                     break;
-                case ComCst.DataKind.FRM:
+                case ComCst.DataKind.Frm:
                     srcDtPath = ComCst.Path.FrmDwnLd;
                     break;
             }

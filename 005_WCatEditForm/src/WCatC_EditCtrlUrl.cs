@@ -11,7 +11,7 @@ namespace WCat_Edit_Form
         }
 
         /// <summary>
-        /// Save order: write the settings, add a history entry for Re and Check only, move the work
+        /// Save order: write the settings, add a history entry for a replaced source (Rss, Frm) only, move the work
         /// files into the group, then empty the work folder.
         /// </summary>
         internal void runEditUrl(ComCst.DataKind pTreatSrc,
@@ -20,8 +20,8 @@ namespace WCat_Edit_Form
             setUrlInfoToFile(pTreatSrc, pArgIn);
             switch (pTreatSrc)
             {
-                case ComCst.DataKind.Re:
-                case ComCst.DataKind.Check:
+                case ComCst.DataKind.Rss:
+                case ComCst.DataKind.Frm:
                     setUrlHistToFile(pArgIn, ComFnc.GetCheckTime());
                     break;
             }
@@ -48,9 +48,9 @@ namespace WCat_Edit_Form
             UrlInfo urlInf = new UrlInfo(pArgIn.urlGroupIdx, pArgIn.urlMainKey);
             switch (pTreatSrc)
             {
-                case ComCst.DataKind.Re:
-                case ComCst.DataKind.Check:
-                    // Re and Check mark the page with the star status; other kinds keep the status
+                case ComCst.DataKind.Rss:
+                case ComCst.DataKind.Frm:
+                    // A replaced source (Rss, Frm) marks the page with the star status; other kinds keep the status
                     // UrlInfo already holds.
                     urlInf.ita01_Status = "☆";
                     break;

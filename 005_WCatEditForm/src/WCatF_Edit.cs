@@ -299,8 +299,8 @@ namespace WCat_Edit_Form
         private void button_Frame_Click(object sender, EventArgs e)
         {
             // treatSrc and childShow go by ref, so runFrame may switch the source kind used by
-            // later views and ask FormClosing to cancel the close that this button's
-            // DialogResult.OK starts. charCode goes by value, so changes made inside runFrame
+            // later views and ask FormClosing to hold back a close while its child dialog was
+            // shown. charCode goes by value, so changes made inside runFrame
             // never reach the field. Among the shown calls, only runLoad takes charCode by ref.
             // Its starting value 4 is the index of "UnKnown" in comboBox_CharCode. button_Frm
             // starts disabled in the designer.
@@ -314,8 +314,7 @@ namespace WCat_Edit_Form
         private void button_Rss_Click(object sender, EventArgs e)
         {
             // This follows the same contract as runFrame. treatSrc and childShow come back through
-            // ref and charCode is only read. button_Rss also starts disabled and carries
-            // DialogResult.OK, so childShow decides whether the dialog survives the click.
+            // ref and charCode is only read. button_Rss also starts disabled.
             ctrlEditRss.runRss(ref treatSrc, ref childShow,
                                                  charCode, argIn);
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using WCat_Setting;
 
 namespace WCat_Edit_Form
 {
@@ -1125,6 +1124,7 @@ namespace WCat_Edit_Form
             // set back to None during the call. argIn is passed as a copy of the struct, but
             // editLst inside it is still the same list the caller holds.
             ctrlPackEditPanel.runEditUrl(argIn);
+            argOut.retResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -1137,6 +1137,7 @@ namespace WCat_Edit_Form
             // The designer also gives this button a DialogResult of Cancel, so under ShowDialog
             // the click alone ends the dialog with Cancel. Close is what ends the form when it was
             // opened with Show.
+            argOut.retResult = DialogResult.Cancel;
             this.Close();
         }
 
