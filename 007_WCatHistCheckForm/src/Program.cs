@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ConstMod;
-using LocalFunc;
-using LocalForm;
-using WCatCommon;
 
 namespace WCat_HistCheck_Form {
     static class Program {

@@ -1,15 +1,17 @@
 using System;
 using System.Windows.Forms;
 
-using WSys = WCatSOCK.WCatSock;
-using ConstMod;
-using LocalFunc;
 using WCat_HistCheck_Form.Properties;
 
 
 namespace WCat_HistCheck_Form {
     public partial class WCat_HistChkPanel : Form {
 
+        /// <summary>
+        /// 入力情報（なし）
+        /// </summary>
+        public struct ArgIn {
+        }
         /// <summary>
         /// 入力情報
         /// </summary>

@@ -9,6 +9,11 @@ namespace WCat_Set_Form {
     public partial class WCatF_Set : Form {
         #region　引数構造体
         /// <summary>
+        /// フォーム引数：構造体（入力なし）
+        /// </summary>
+        public struct ArgIn {
+        }
+        /// <summary>
         /// フォーム引数：構造体
         /// </summary>
         public struct ArgOut {
