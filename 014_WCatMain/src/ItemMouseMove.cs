@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
-using WCat_Add;
+using WCat_Add_Form;
 using WCat_Comm;
-using WCat_Edit;
-using WCat_Hist;
+using WCat_Edit_Form;
+using WCat_Hist_Form;
 
 
 namespace WCat_Main

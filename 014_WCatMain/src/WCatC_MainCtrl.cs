@@ -8,11 +8,11 @@ using System.Threading;
 using WCat_Comm;
 using WCat_Main;
 using WCat_AutoChecker;
-using WCat_Add;
-using WCat_Edit;
-using WCat_Hist;
-using WCat_HistCheck;
-using WCat_Set;
+using WCat_Add_Form;
+using WCat_Edit_Form;
+using WCat_Hist_Form;
+using WCat_HistCheck_Form;
+using WCat_Set_Form;
 #endregion
 
 namespace WCat_Main

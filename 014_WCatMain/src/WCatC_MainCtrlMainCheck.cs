@@ -285,21 +285,21 @@ namespace WCat_Main
                     // 差分バー
                     for (int itemNo = 0; itemNo < 94; itemNo++)
                     {
-                        // Tags with no change are split by the per-item ignore flag, so the
-                        // history bar can tell ignored items from watched ones.
+                        // Tags absent from both copies are split by the per-item watch flag, so
+                        // the history bar can tell watched items from the others.
                         ComCst.TagChange tagChng = fromTo[itemNo];
                         // 変更なしの場合
-                        if (tagChng == ComCst.TagChange.NOTEXIT_NONE)
+                        if (tagChng == ComCst.TagChange.None)
                         {
-                            // 無視対象
+                            // 監視対象
                             if (Boolean.Parse(urlInfo[itemNo]))
                             {
-                                tagChng = ComCst.TagChange.NOTEXIT_IGNORE;
+                                tagChng = ComCst.TagChange.OnNEx;
                             }
-                            // 監視対象
+                            // 監視対象外
                             else
                             {
-                                tagChng = ComCst.TagChange.NOTEXIT_DIFF;
+                                tagChng = ComCst.TagChange.OffNEx;
                             }
                         }
                         rUrlHist[itemNo] = ComFnc.GetCheckStatByEnum(tagChng);

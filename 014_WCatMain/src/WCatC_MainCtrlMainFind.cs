@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Net.Sockets;
 using WCat_Comm;
-using WCat_Find;
 
 
 namespace WCat_Main

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using WCat_Comm ;
-using Msg = WCat_Comm.ComCst.Message;
 using CstInit = WCat_Comm.CstInit;
 using ComCst = WCat_Comm.ComCst;
 

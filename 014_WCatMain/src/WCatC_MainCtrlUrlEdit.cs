@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using WCat_Comm;
 using CstInit = WCat_Comm.CstInit;
-using Msg = WCat_Comm.ComCst.Message;
 
 namespace WCat_Main
 {

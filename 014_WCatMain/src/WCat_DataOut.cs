@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Utility;
 
 namespace WCat_Main
 {
@@ -14,6 +13,13 @@ namespace WCat_Main
         /// コントローラクラスのインスタンス
         /// </summary>
         private WCat_DataOutCtrl ctrl = null;
+
+        /// <summary>
+        /// 入力引数（なし）
+        /// </summary>
+        public struct ArgIn
+        {
+        }
 
         /// <summary>
         /// 入力引数

@@ -10,6 +10,9 @@ namespace WCat_Main
     public partial class WCat_Find : Form
     {
         ////////////////////////////////////////////////////////////////////////////////
+        public struct ArgIn
+        {
+        };
         public struct ArgOut
         {
             public System.Windows.Forms.DialogResult    RetResult;

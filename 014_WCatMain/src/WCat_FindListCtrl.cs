@@ -193,8 +193,7 @@ namespace WCat_Main
             // 単独編集画面起動
             WCat_SimpleEditShow wSmpEdit = new WCat_SimpleEditShow();
             wSmpEdit.argIn.urlMainKey = urlKey;
-            // -1 is passed as the group index here, while RunUrlEdit passes the real group index.
-            wSmpEdit.argIn.urlGroupIdx = -1;
+            wSmpEdit.argIn.urlGroupIdx = no;
             wSmpEdit.argIn.registNo = urlIdx + 1;
             WCat_SimpleEdit.ArgOut result = wSmpEdit.show(wSmpEdit.argIn);
 
