@@ -35,6 +35,7 @@ namespace WCat.Tests
             oldDir = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Dir;
             NowGroup.GetNowGroup().index = 0;
+            NowGroup.GetNowGroup().befIdx = -1;
             HtmlCnts.CreateHtmlCnts().HtmlCod = null;
         }
 
