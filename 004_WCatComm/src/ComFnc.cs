@@ -1057,7 +1057,7 @@ namespace WCat_Comm
 
         // Mono では他のプログラムも "mono" の名前で動くので、名前で見つからないときは
         // /proc/<pid>/cmdline に書かれたプログラム(.exe)名で探す.
-        private static System.Diagnostics.Process[] getProcessesByName(string pName)
+        public static System.Diagnostics.Process[] getProcessesByName(string pName)
         {
             System.Diagnostics.Process[] found = System.Diagnostics.Process.GetProcessesByName(pName);
             if (found.Length > 0 || !System.IO.Directory.Exists("/proc"))

@@ -17,7 +17,7 @@ namespace WCat_Set_Form
         static void Main()
         {
             //多重起動ならばエラー．
-            if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
+            if (ComFnc.getProcessesByName(System.IO.Path.GetFileNameWithoutExtension(Application.ExecutablePath)).Length > 1)
             {
                 // The count includes this process, so more than one means another copy is already
                 // running under the same process name.

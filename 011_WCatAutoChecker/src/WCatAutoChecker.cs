@@ -917,7 +917,7 @@ namespace WCatAutoChecker {
             // processes by process name.
             if (DebugOption.UnitRunOn) {
                 //多重起動のチェック
-                var pr = Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName);
+                var pr = ComFnc.getProcessesByName(System.IO.Path.GetFileNameWithoutExtension(Application.ExecutablePath));
 
                 // One process is always the current one, so a count above 1 means another copy is
                 // already running.

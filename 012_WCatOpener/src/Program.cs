@@ -12,8 +12,8 @@ namespace WCat_Opener {
         static void Main(){
             // Counts processes with this name; more than one means another copy runs. Any other
             // program with the same process name counts too.
-            if( System.Diagnostics.Process.GetProcessesByName(
-                System.Diagnostics.Process.GetCurrentProcess().ProcessName).Length
+            if( ComFnc.getProcessesByName(
+                System.IO.Path.GetFileNameWithoutExtension(Application.ExecutablePath)).Length
             > 1 ) {
                 MsgBoxCtrl.show( "多重起動はできません．" , "警告" );
                 return;

@@ -62,7 +62,7 @@ namespace WCat_Opener {
                                 // An icon file that cannot be loaded still gets the placeholder,
                                 // so slots stay aligned with URL order, and the bad file is
                                 // deleted.
-                                main.imageList_WCat[ pGrpIdx ].Images.Add( Image.FromFile( wPathIco ) );
+                                main.imageList_WCat[ pGrpIdx ].Images.Add( ComFnc.createImage( wPathIco ) );
                             } catch{
                                 main.imageList_WCat[ pGrpIdx ].Images.Add( noIco );
                                 ComFnc.DeleteFile( wPathIco );

@@ -17,7 +17,7 @@ namespace WCat_Main
             // processes by name, so another executable with the same name also counts.
             if (DebugOption.UnitRunOn)
             {
-                if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
+                if (ComFnc.getProcessesByName(System.IO.Path.GetFileNameWithoutExtension(Application.ExecutablePath)).Length > 1)
                 {
                     MsgBoxCtrl.show("多重起動はできません．", "警告");
                     return;
