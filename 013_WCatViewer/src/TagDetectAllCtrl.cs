@@ -216,7 +216,7 @@ namespace WCat_Viewer
 
             for (int i = 0; i < 94; i++)
             {
-                labelColoring(rBtnHtml[i], pHtmlLower, CstTag.Start[i]);
+                labelColoring(rBtnHtml[i], pHtmlLower, CstTag.Start.Item[i]);
             }
         }
 
@@ -232,11 +232,11 @@ namespace WCat_Viewer
             CompHtml   dataComp = new CompHtml(pGroupNum, pUrlKey);
 
             // tagComp fills one change state per tag, indexed the same way as rBtnHtml.
-            ComCst.TagChange[]  chgTag = new ComCst.TagChange[ComCst.MaxHtmlTags];
+            ComCst.TagChange[]  chgTag = new ComCst.TagChange[CstTag.Num];
 
             dataComp.tagComp(ref chgTag);
 
-            for (int i = 0; i < ComCst.MaxHtmlTags; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 labelColoringDiff(rBtnHtml[i], chgTag[i]);
             }
@@ -257,7 +257,7 @@ namespace WCat_Viewer
             // that one sets filterId and filterText.
             for (int i = 0; i < 94; i++)
             {
-                checkConfirm(rBtnHtml[i], dataTag, CstTag.Id[i], ref filterId, ref filterText);
+                checkConfirm(rBtnHtml[i], dataTag, CstTag.Id.Item[i], ref filterId, ref filterText);
             }
 
             // detectNow is set for the duration of the pane updates and cleared before the dialog
@@ -346,7 +346,7 @@ namespace WCat_Viewer
             {
                 // Breaks on the first checked button, unlike the single-pane filter.
                 if (checkConfirmDiff(rBtnHtml[i], dataTagNow, dataTagBef,
-                                         CstTag.Id[i], ref filterText, ref filterTextB,
+                                         CstTag.Id.Item[i], ref filterText, ref filterTextB,
                                                                          ref filterId))
                 {
                     break;
@@ -428,8 +428,8 @@ namespace WCat_Viewer
             for (int i = 0; i < 94; i++)
             {
                 tagColoringSupport(pRTxtBox, pFilterId,
-                                             CstTag.Id[i], CstTag.Start[i],
-                                                           CstTag.End[i]);
+                                             CstTag.Id.Item[i], CstTag.Start.Item[i],
+                                                           CstTag.End.Item[i]);
             }
         }
 
@@ -451,9 +451,9 @@ namespace WCat_Viewer
             {
                 // Only the entry matching pFilterId inserts line breaks, after that tag's end
                 // string.
-                if (pFilterId == CstTag.Id[i])
+                if (pFilterId == CstTag.Id.Item[i])
                 {
-                    insCR(ref pText, CstTag.End[i]);
+                    insCR(ref pText, CstTag.End.Item[i]);
                 }
             }
         }

@@ -80,16 +80,16 @@ namespace WCat_Viewer
         //--------------------------------------------------
         protected void labelColoringDiff(RadioButton pRBtn, ComCst.TagChange pTagChg)
         {
-            // Red means the tag count changed or the tag was added on both sides. Blue means it
-            // was added on only one side. Any other state disables the button.
+            // Red means the tag changed since the previous check. Blue means it is there and
+            // unchanged. Any other state (absent from both) disables the button.
             switch (pTagChg)
             {
-                case ComCst.TagChange.AddTags:
-                case ComCst.TagChange.Change:
+                case ComCst.TagChange.OnYes:
+                case ComCst.TagChange.OffYes:
                     pRBtn.ForeColor = Color.Red;
                     break;
-                case ComCst.TagChange.AddTagsLeft:
-                case ComCst.TagChange.AddTagsRight:
+                case ComCst.TagChange.OnNo:
+                case ComCst.TagChange.OffNo:
                         pRBtn.ForeColor = Color.Blue;
                     break;
                 default:

@@ -131,7 +131,7 @@ namespace WCat_Viewer
       wcInit.it02_PosY = main.Top.ToString();      // ウィンド位置Ｙ
       wcInit.it03_Width = main.Width.ToString();   // ウィンド幅
       wcInit.it04_Height = main.Height.ToString(); // ウィンド高さ
-      wcInit.it05_DiffUpLow = diffUpLowOn.ToString(); // Diff表示順位
+      wcInit.it05_DiffUpLow = main.diffUpLowOn.ToString(); // Diff表示順位
 
       // This writes the window geometry and diff order back for the next runLoad.
       wcInit.setWCViewerInit();

@@ -68,7 +68,7 @@ namespace WCat_Viewer
 		private WCatC_ViewerCtrlTag ctrlTag;
 		private WCatC_ViewerCtrlContents ctrlConts;
 		private WCatC_ViewerCtrlTblLst ctrlTblLst;
-		internal ComView.cmdLnArgs clArgs;
+		internal ComView.cmdLnArgs clArgs = new ComView.cmdLnArgs();   // 起動引数（runLoad が入れる、操作クラスで共有）
 		internal bool diffUpLowOn;
 		internal bool detectNow = false;
 		internal bool doneTagFilt = false;
@@ -553,8 +553,9 @@ namespace WCat_Viewer
 		/// </summary>
 		public WCatF_Viewer()
 		{
-			InitializeComponent();
+			// InitializeComponent 中のリサイズでも使うので先に作る
 			ctrlPanel = new WCatC_ViewerCtrlPanel(this);
+			InitializeComponent();
 			ctrlRichTxt = new WCatC_ViewerCtrlRichTxt(this);
 			ctrlChar = new WCatC_ViewerCtrlChar(this);
 			ctrlDiff = new WCatC_ViewerCtrlDiff(this);
