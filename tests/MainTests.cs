@@ -322,10 +322,7 @@ namespace WCat.Tests
                     Thread.Sleep(300);
                     return true;
                 }
-                var all = f.Controls.OfType<Control>().SelectMany(Flatten).ToList();
-                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = csv;
-                all.OfType<Button>().First(b => b.DialogResult == DialogResult.OK || b.Text.Contains("Save") || b.Text.Contains("保存")).PerformClick();
-                return false;
+                return FileDialog(f, csv);
             });
             string text = File.ReadAllText(csv, System.Text.Encoding.GetEncoding("shift_jis"));
             Assert.Contains("日本語の題", text);

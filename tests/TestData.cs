@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using WCat_Comm;
 using Xunit;
@@ -15,13 +16,24 @@ namespace WCat.Tests
     public abstract class TestData : IDisposable
     {
         protected readonly string Dir;
+
+        // The folders stay until the run ends: Mono's file dialogs go back to the last folder used.
+        private static readonly string RunRoot = MakeRunRoot();
+        private static string MakeRunRoot()
+        {
+            foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "wcat-tests-*"))
+                try { Directory.Delete(old, true); } catch { }
+            string root = Path.Combine(Path.GetTempPath(), "wcat-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(root, true); } catch { } };
+            return root;
+        }
         private readonly string oldDir;
 
         protected TestData()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "data", "init"))) root = Path.GetDirectoryName(root.TrimEnd('/', '\\'));
-            Dir = Path.Combine(Path.GetTempPath(), "wcat-" + Guid.NewGuid().ToString("N"));
+            Dir = Path.Combine(RunRoot, Guid.NewGuid().ToString("N"));
             string src = Path.Combine(root, "data");
             foreach (string f in Directory.GetFiles(src, "*", SearchOption.AllDirectories))
             {
@@ -42,7 +54,6 @@ namespace WCat.Tests
         public void Dispose()
         {
             Environment.CurrentDirectory = oldDir;
-            try { Directory.Delete(Dir, true); } catch { }
         }
 
         protected static T Ctl<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
@@ -68,6 +79,16 @@ namespace WCat.Tests
             return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
         }
 
+        protected static IEnumerable<Control> All(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
+
+        /// <summary>Answers Mono's file dialog with a path.</summary>
+        protected static bool FileDialog(Form f, string path)
+        {
+            All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            All(f).OfType<Button>().First(b => b.DialogResult == DialogResult.OK || new[] { "Open", "開", "Save", "保存" }.Any(b.Text.Contains)).PerformClick();
+            return false;
+        }
+
         protected static string Read(string rel) => File.ReadAllText(Path.Combine(Environment.CurrentDirectory, rel.Replace('\\', '/')));
 
         /// <summary>
@@ -77,8 +98,6 @@ namespace WCat.Tests
         protected static List<string> CloseDialogs(Action action, Func<Form, bool> handle = null)
         {
             var seen = new List<string>();
-            var open = new HashSet<Form>();
-            foreach (Form f in Application.OpenForms) open.Add(f);
             var busy = new HashSet<Form>();
             Exception failure = null;
             var timer = new Timer { Interval = 100 };
@@ -88,7 +107,7 @@ namespace WCat.Tests
             {
                 foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
                 {
-                    if (open.Contains(f) || !f.Modal || !f.Visible || busy.Contains(f)) continue;
+                    if (!f.Modal || !f.Visible || busy.Contains(f)) continue;
                     busy.Add(f);
                     f.BeginInvoke((Action)(() =>
                     {

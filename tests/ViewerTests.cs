@@ -22,16 +22,6 @@ namespace WCat.Tests
         private static void Call(Form form, string handler, EventArgs e = null) =>
             form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
-
-        /// <summary>Answers Mono's file dialog with a path.</summary>
-        private static bool FileDialog(Form f, string path)
-        {
-            All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            All(f).OfType<Button>().First(b => b.DialogResult == DialogResult.OK || new[] { "Open", "開", "Save", "保存" }.Any(b.Text.Contains)).PerformClick();
-            return false;
-        }
-
         /// <summary>Shows the viewer and opens the registered page through File→Open.</summary>
         private WCatF_Viewer Open(string now = Now)
         {
