@@ -318,8 +318,7 @@ namespace WCat.Tests
                     Ctl<CheckBox>(f, "checkBox_UrlTitle").Checked = true;
                     Ctl<CheckBox>(f, "checkBox_CheckUrl").Checked = true;
                     Ctl<Button>(f, "button_DataOutput").PerformClick();
-                    Pump(() => File.Exists(csv) && new FileInfo(csv).Length > 0);
-                    Thread.Sleep(300);
+                    Pump(() => { try { return File.ReadAllText(csv).Contains("http://127.0.0.1/1"); } catch { return false; } });
                     return true;
                 }
                 return FileDialog(f, csv);

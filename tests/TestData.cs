@@ -24,6 +24,8 @@ namespace WCat.Tests
             foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "wcat-tests-*"))
                 try { Directory.Delete(old, true); } catch { }
             string root = Path.Combine(Path.GetTempPath(), "wcat-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+            // Mono's file dialogs open on the desktop folder the first time and refuse a missing one.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(root, true); } catch { } };
             return root;
         }
@@ -84,6 +86,13 @@ namespace WCat.Tests
         /// <summary>Answers Mono's file dialog with a path.</summary>
         protected static bool FileDialog(Form f, string path)
         {
+            if (f.GetType().Name == "MessageBoxForm")
+            {
+                // Mono's file dialog asks before it overwrites or when the folder is unknown.
+                Console.Error.WriteLine("file dialog says: " + f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f));
+                All(f).OfType<Button>().First().PerformClick();
+                return false;
+            }
             All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             All(f).OfType<Button>().First(b => b.DialogResult == DialogResult.OK || new[] { "Open", "開", "Save", "保存" }.Any(b.Text.Contains)).PerformClick();
             return false;
@@ -103,10 +112,17 @@ namespace WCat.Tests
             var timer = new Timer { Interval = 100 };
             // The work is posted rather than done in Tick, so that a dialog it opens is met by
             // later ticks (Mono does not tick again while a Tick handler runs).
+            DateTime limit = DateTime.Now.AddSeconds(60);
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
                 {
+                    if (DateTime.Now > limit && f.Modal && f.Visible)
+                    {
+                        failure = failure ?? new TimeoutException("dialog left open: " + f.GetType().FullName + " " + f.Text);
+                        f.Close();
+                        continue;
+                    }
                     if (!f.Modal || !f.Visible || busy.Contains(f)) continue;
                     busy.Add(f);
                     f.BeginInvoke((Action)(() =>
