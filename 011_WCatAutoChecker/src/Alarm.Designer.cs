@@ -299,6 +299,9 @@ namespace WCatAutoChecker
 
         //戻り値
         public ArgOut argOut;
+        public struct ArgIn
+        {
+        }
         public struct ArgOut
         {
             public DialogResult RetResult;

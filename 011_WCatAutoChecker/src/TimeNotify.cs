@@ -1,4 +1,3 @@
-using Comm;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -1038,6 +1037,9 @@ namespace WCatAutoChecker
             this.ctrl.runUnitDay();
         }
 
+        public struct ArgIn
+        {
+        }
         /// <summary>
         /// This is a value type. Reading argOut copies it, so the caller should read it from the
         /// form after the dialog has closed.

@@ -10,6 +10,9 @@ namespace WCatAutoChecker
     public partial class WCatAutoChkMain : Form
     {
         //親画面に返すパラメータクラス
+        public struct ArgIn
+        {
+        }
         public struct ArgOut
         {
             public DialogResult RetResult;            //OK, Cancel
