@@ -158,7 +158,7 @@ namespace WCat_Edit_Form
             }
             this.main.textBox_ChgLineNum.Text = "-";
 
-            // The loop runs to CstTag.Num, not cBoxHtml.Length, so if SIZE exceeds the
+            // The loop runs to CstTag.Num, not cBoxHtml.Length, so if Num exceeds the
             // number of boxes listed above, indexing cBoxHtml throws IndexOutOfRangeException.
             for (int iCb = 0; iCb < CstTag.Num; iCb++)
             {

@@ -97,6 +97,7 @@ namespace WCatAutoChecker
             AChkHist hist = new AChkHist();
             AChkHstDetail detail = new AChkHstDetail(hist.CheckTime);
             int upd = 0, err = 0, noChg = 0;
+            int target = int.Parse(init.ita01_Target);
             List<string> notify = new List<string>();      // 知らせるページ："key\tstatus\ttitle\turl"
 
             for (int i = 0; i < regList.RegNum; i++)
@@ -114,7 +115,6 @@ namespace WCatAutoChecker
                 else if (status == ComCst.ChkStatus.Url.Error) { err++; }
                 else { noChg++; }
 
-                int target = int.Parse(init.ita01_Target);
                 if ((status == ComCst.ChkStatus.Url.Change && target != AChkInit.Cst.Target.Err) ||
                     (status == ComCst.ChkStatus.Url.Error && target != AChkInit.Cst.Target.UpDate))
                 {

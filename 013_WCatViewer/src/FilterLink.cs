@@ -23,6 +23,27 @@ namespace WCat_Viewer
         {
             return (string.IsNullOrEmpty(pName) ? "-" : pName) + "\t" + pUrl;
         }
+
+        //タグ（'>' 区切り）ごとに、URL の属性があれば名前の属性と組にして集める
+        internal static List<string> entries(string pTags, string pUrlAttr, string pNameAttr)
+        {
+            List<string> lst = new List<string>();
+            foreach (string tag in (pTags ?? "").Split('>'))
+            {
+                string url = getAttr(tag, pUrlAttr);
+                if (!string.IsNullOrEmpty(url))
+                {
+                    lst.Add(entry(getAttr(tag, pNameAttr), url));
+                }
+            }
+            return lst;
+        }
+
+        //タグを除き、空白をつめた文字
+        internal static string text(string pHtml)
+        {
+            return Regex.Replace(pHtml, "<[^>]*>|\\s+", " ").Trim();
+        }
     }
 
     /// <summary>
@@ -30,18 +51,11 @@ namespace WCat_Viewer
     /// </summary>
     internal class FilterLink
     {
-        private List<string> linkLst = new List<string>();
+        private List<string> linkLst;
 
         internal FilterLink(string pTags)
         {
-            foreach (string tag in (pTags ?? "").Split('>'))
-            {
-                string href = FilterTag.getAttr(tag, "href");
-                if (!string.IsNullOrEmpty(href))
-                {
-                    linkLst.Add(FilterTag.entry(FilterTag.getAttr(tag, "title"), href));
-                }
-            }
+            linkLst = FilterTag.entries(pTags, "href", "title");
         }
 
         internal List<string> getLinkData()
@@ -64,8 +78,7 @@ namespace WCat_Viewer
                 string href = FilterTag.getAttr(m.Groups[1].Value, "href");
                 if (!string.IsNullOrEmpty(href))
                 {
-                    string text = Regex.Replace(m.Groups[2].Value, "<[^>]*>|\\s+", " ").Trim();
-                    ahrefLst.Add(FilterTag.entry(ComFnc.simbolToChar(text), href));
+                    ahrefLst.Add(FilterTag.entry(ComFnc.simbolToChar(FilterTag.text(m.Groups[2].Value)), href));
                 }
             }
         }
@@ -81,18 +94,11 @@ namespace WCat_Viewer
     /// </summary>
     internal class FilterImage
     {
-        private List<string> imgLst = new List<string>();
+        private List<string> imgLst;
 
         internal FilterImage(string pTags)
         {
-            foreach (string tag in (pTags ?? "").Split('>'))
-            {
-                string src = FilterTag.getAttr(tag, "src");
-                if (!string.IsNullOrEmpty(src))
-                {
-                    imgLst.Add(FilterTag.entry(FilterTag.getAttr(tag, "alt"), src));
-                }
-            }
+            imgLst = FilterTag.entries(pTags, "src", "alt");
         }
 
         internal int getImgNum()
@@ -154,7 +160,7 @@ namespace WCat_Viewer
                     List<string> cells = new List<string>();
                     foreach (Match cell in Regex.Matches(row.Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
                     {
-                        cells.Add(Regex.Replace(cell.Groups[1].Value, "<[^>]*>|\\s+", " ").Trim());
+                        cells.Add(FilterTag.text(cell.Groups[1].Value));
                     }
                     if (cells.Count > 0)
                     {
