@@ -144,6 +144,7 @@ namespace WCat.Tests
                 Assert.Equal(2, runs.Length);
                 Assert.EndsWith("\t02\t00\t01\t01", runs[1]);     // the page changed once, then stayed
                 Assert.Equal(2, Field<DataGridView>(main, "dataGridView_History").Rows.Count);
+                Assert.Equal(2, Field<DataGridView>(main, "dataGridView_HistDetail").Rows.Count);
                 string detail = Directory.GetFiles("AChkHist", "AChkHst2*").OrderBy(f => f).First();
                 Assert.Equal(new[] { "◎", "×" }, File.ReadAllLines(detail).Select(l => l.Split('\t')[1]));
                 Assert.NotNull(Field<object>(main, "player"));                       // the alarm was set and played

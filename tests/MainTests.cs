@@ -231,7 +231,7 @@ namespace WCat.Tests
         public void FindListOpensEditsAndDeletesAcrossGroups()
         {
             WCatCommTests.Register(0, "20240101000001", "Alpha news", "http://127.0.0.1/a");
-            WCatCommTests.Register(4, "20240101000002", "Beta", "http://127.0.0.1/b");
+            WCatCommTests.Register(4, "20240101000002", "Beta news", "http://127.0.0.1/b");
             WCatCommTests.Register(4, "20240101000003", "Gamma news", "http://127.0.0.1/g");
             var memo = new UrlInfo(4, "20240101000003");
             memo.ita01_Status = "□";
@@ -258,10 +258,10 @@ namespace WCat.Tests
                     list.Items[0].Selected = true;
                     Ctl<Button>(f, "button_Open").PerformClick();
                     list.Items[0].Selected = false;
-                    list.Items[1].Selected = true;
+                    list.Items[2].Selected = true;
                     Ctl<Button>(f, "button_Edit").PerformClick();
                     step = 2;
-                    list.Items[1].Selected = true;
+                    list.Items[1].Selected = list.Items[2].Selected = true;     // two hits of one group
                     Ctl<Button>(f, "button_Del").PerformClick();
                     Ctl<Button>(f, "button_Close").PerformClick();
                     return false;
@@ -276,9 +276,9 @@ namespace WCat.Tests
                 if (f is YesNoBox) { Ctl<Button>(f, "button_Yes").PerformClick(); return false; }
                 return true;
             });
-            Assert.Equal(new[] { "Alpha news", "Gamma news" }, found);
+            Assert.Equal(new[] { "Alpha news", "Beta news", "Gamma news" }, found);
             Assert.Equal(new[] { "http://127.0.0.1/a" }, Opened(log));
-            Assert.Equal(new[] { "20240101000002" }, File.ReadAllLines("init/grouplist/group05.txt"));
+            Assert.Empty(File.ReadAllLines("init/grouplist/group05.txt"));
             Assert.False(File.Exists("group/group05/20240101000003-UrlInfo.txt"));
             Assert.Equal("Alpha news", new UrlInfo(0, "20240101000001").ita04_UrlTitle);
             Assert.Equal("Gamma edited", editedTitle);
@@ -326,6 +326,7 @@ namespace WCat.Tests
             string text = File.ReadAllText(csv, System.Text.Encoding.GetEncoding("shift_jis"));
             Assert.Contains("日本語の題", text);
             Assert.Contains("http://127.0.0.1/1", text);
+            Assert.Single(text.Split('\n').Where(l => l.Trim() != "").Select(l => l.Split(',').Length).Distinct());     // header and rows alike
             main.Close();
         }
 
@@ -354,6 +355,7 @@ namespace WCat.Tests
 
             // Without move mode a left drag selects the rows it passes.
             Mouse(main, "MouseDown", MouseButtons.Left, 0);
+            Mouse(main, "MouseMove", MouseButtons.Left, 0);
             Mouse(main, "MouseMove", MouseButtons.Left, 1);
             Mouse(main, "MouseMove", MouseButtons.Left, 2);
             Mouse(main, "MouseUp", MouseButtons.Left, 2);

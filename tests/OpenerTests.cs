@@ -34,6 +34,7 @@ namespace WCat.Tests
             File.Copy("image/WCat.ico", "group/group02/20240101000001-UrlIcon.ico");
             var ini = new WCOpenerInit();
             ini.it01_GrpIdx = "1";
+            ini.it05_Height = "600";
             ini.setWCOpenerInit();
             string log = BrowserLog();
             var opener = new WCatOpener();
@@ -44,6 +45,7 @@ namespace WCat.Tests
                 var groups = Ctl<ListView>(opener, "listView_GroupList");
                 var urls = Ctl<ListView>(opener, "listView_ChkUrlList");
                 Assert.Equal(10, groups.Items.Count);
+                Assert.Equal(635, opener.Height);
                 Assert.Equal("001", groups.Items[1].SubItems[1].Text);
                 Assert.Equal(new[] { "First" }, urls.Items.Cast<ListViewItem>().Select(r => r.SubItems[2].Text));
                 Assert.Equal(2, ((ImageList[])typeof(WCatOpener).GetField("imageList_WCat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(opener))[1].Images.Count);             // placeholder + the page's icon

@@ -87,6 +87,8 @@ namespace WCat.Tests
             CloseDialogs(() => Call(viewer, "Menu_File_Open_Click"), f => FileDialog(f, Path.Combine(Dir, "group", "group02", Key + "-UrlInfo.txt")));
             var now = Ctl<RichTextBox>(viewer, "richTextBox_SrcNow");
             Assert.DoesNotContain("日本語", now.Text);      // read as UTF-8 first
+            File.Copy($"group/group02/{Key}-UrlInfo.txt", $"{Key}-UrlInfo.txt");     // outside group/: refused
+            Assert.Single(CloseDialogs(() => Call(viewer, "Menu_File_Open_Click"), f => f is MsgBox || FileDialog(f, Path.Combine(Dir, Key + "-UrlInfo.txt"))));
             Call(viewer, "Menu_Char_Code_Sjis_Click");
             Assert.Contains("日本語", now.Text);
             viewer.Close();
@@ -109,7 +111,7 @@ namespace WCat.Tests
             });
             Assert.Equal(Color.Blue, h1);
             Assert.Equal("<h1>Hello world</h1>", now.Text.Trim());
-            Call(viewer, "Menu_Tag_ReSet_Click");
+            Call(viewer, "richTextBox_Src_KeyDown", new KeyEventArgs(Keys.F4));
             Assert.Contains("<p>same</p>", now.Text);
 
             Call(viewer, "Menu_Contents_Detect_Click");
@@ -117,6 +119,7 @@ namespace WCat.Tests
             Assert.Contains("Hello world", now.Text);
             Call(viewer, "Menu_Contents_ReSet_Click");
             Assert.Contains("<p>same</p>", now.Text);
+            Assert.True(((ToolStripMenuItem)typeof(WCatF_Viewer).GetField("Menu_File", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(viewer)).Enabled);
             viewer.Close();
         }
 

@@ -1055,14 +1055,13 @@ namespace WCat_Comm
             return maxUrl;
         }
 
-        // Mono では他のプログラムも "mono" の名前で動くので、名前で見つからないときは
+        // Mono では自分以外のプログラムは "mono" の名前で動くので、/proc があるときは
         // /proc/<pid>/cmdline に書かれたプログラム(.exe)名で探す.
         public static System.Diagnostics.Process[] getProcessesByName(string pName)
         {
-            System.Diagnostics.Process[] found = System.Diagnostics.Process.GetProcessesByName(pName);
-            if (found.Length > 0 || !System.IO.Directory.Exists("/proc"))
+            if (!System.IO.Directory.Exists("/proc"))
             {
-                return found;
+                return System.Diagnostics.Process.GetProcessesByName(pName);
             }
             System.Collections.Generic.List<System.Diagnostics.Process> lst = new System.Collections.Generic.List<System.Diagnostics.Process>();
             foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcesses())

@@ -130,6 +130,9 @@ namespace WCatAutoChecker
             }
             main.Icon = new Icon(ComAChk.Path.WcIconRunning);
             main.nowChecking = false;
+            // The grid above was rebuilt while the flag kept the detail away from its half-built
+            // rows; the new run's detail is shown now.
+            setHistDetailToList();
         }
 
         //---------------------------------------

@@ -42,7 +42,7 @@ namespace WCat_Opener
             main.Width = (lWidth < 370) ? 370 : lWidth;
 
             int lHeight = int.Parse(lWCOINT.it05_Height);
-            main.Height = (lHeight < 635) ? 365 : lHeight;
+            main.Height = (lHeight < 635) ? 635 : lHeight;
 
             // 常に手前に表示
             bool lFront = bool.Parse(lWCOINT.it06_Front);

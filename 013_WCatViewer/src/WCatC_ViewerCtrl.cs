@@ -156,6 +156,10 @@ namespace WCat_Viewer
                 return;
             }
 
+            // The path, URL key and group number are only taken over once the file is accepted.
+            main.urlInfoPath = pPath;
+            main.urlMainKey = iUrlMainKey;
+            main.groupNum = iGroupNum;
             main.textBox_UrlName.Text = pUrl;
             main.textBox_UrlTitle.Text = pTitle;
             // The encoding is stored on the form before display, so later reloads and tag filters

@@ -27,13 +27,6 @@ namespace WCat_Viewer
 							
 			if( fo.ShowDialog() == DialogResult.OK ){
 				
-				main.urlInfoPath = fo.FileName;
-				
-				// The URL key and group number are both derived from the chosen path, so they are
-				// only updated when a file is chosen.
-				main.urlMainKey = ViewFnc.GetUrlKeyByPath( main.urlInfoPath );
-				main.groupNum   = ViewFnc.GetGrpNumByPath( main.urlInfoPath );
-				
 				setSrcInfoToDialog( fo.FileName );
 				
 			}

@@ -259,12 +259,14 @@ class WCatC_ViewerCtrlRichTxt : WCatC_ViewerCtrl
             if (pE.KeyCode == Keys.F5)
             {
                 // F5 and F4 depend on the tag menu being enabled, not on the view state.
+                main.doneTagFilt = true;
                 pTag.runTagDetectAll();
 
             }
             // F4-->タグリセット
             if (pE.KeyCode == Keys.F4)
             {
+                main.doneTagFilt = false;
                 pTag.runTagReSet();
             }
         }
@@ -305,12 +307,14 @@ class WCatC_ViewerCtrlRichTxt : WCatC_ViewerCtrl
             // F5-->タグ一括検出
             if (pE.KeyCode == Keys.F5)
             {
+                main.doneTagFilt = true;
                 pTag.runTagDetectAll();
 
             }
             // F4-->タグリセット
             if (pE.KeyCode == Keys.F4)
             {
+                main.doneTagFilt = false;
                 pTag.runTagReSet();
             }
         }

@@ -40,6 +40,7 @@ namespace WCat_Main
             store.Clear();
 
             rowNow = chgPosToRow(pY);
+            rowBef = rowNow;
             ComLst.Set_Items_Selected(main.listView_ChkUrlList, rowNow, true);
 
             store.Push(rowNow);

@@ -87,6 +87,7 @@ namespace WCat_Main
             bool openRun = bool.Parse(wci.itd03_OpenDialog);
             // openLst stays null when the open dialog is disabled; the end of the run uses that
             // null to choose between the dialog and notifying the opener.
+            openLst = null;
             if (openRun)
             {
                 openLst = new List<int>();

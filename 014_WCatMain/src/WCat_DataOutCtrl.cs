@@ -458,6 +458,8 @@ namespace WCat_Main
                 }
             }
 
+            w_HeadLine = w_HeadLine.Remove(w_HeadLine.Length - 1, 1);
+
             return w_HeadLine;
         }
     }

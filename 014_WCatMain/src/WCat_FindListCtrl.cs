@@ -125,9 +125,11 @@ namespace WCat_Main
                         delLst.Add(Int32.Parse(
                             ComLst.Get_SelectedItems_SubItems_Text(main.listView_FindList, j, 1)) - 1);
                         // Deleted rows stay in the list, coloured LightPink and deselected;
-                        // runListIndexChange refuses to reselect them.
+                        // runListIndexChange refuses to reselect them. Deselecting moves the next
+                        // selected row into j, so j is read again.
                         ComLst.Set_SelectedItems_BackColor(main.listView_FindList, j, System.Drawing.Color.LightPink);
                         ComLst.Set_SelectedItems_Selected(main.listView_FindList, j, false);
+                        j--;
                     }
                 }
 
