@@ -62,8 +62,11 @@ namespace WCat.Tests
                 WCatCommTests.Register(1, "20240101000002", "Second", "http://127.0.0.1/second");
                 Send("update");
                 Assert.Equal(new[] { "First", "Second" }, urls.Items.Cast<ListViewItem>().Select(r => r.SubItems[2].Text));
+                var handledOn = new System.Collections.Generic.List<int>();
+                groups.SelectedIndexChanged += (s, e) => handledOn.Add(Thread.CurrentThread.ManagedThreadId);
                 Send("grpidxchg04");
                 Assert.Equal("Group05", Ctl<TextBox>(opener, "textBox_GrpName").Text);
+                Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, handledOn.Distinct());   // on the form's thread
                 Assert.Empty(urls.Items);
                 opener.Left = 50;
                 Send("exit");

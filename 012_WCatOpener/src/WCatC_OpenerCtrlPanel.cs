@@ -111,10 +111,17 @@ namespace WCat_Opener
 
         /// <summary>
         /// There are three message forms: "update", "exit", and "grpidxchg" followed by a group
-        /// index. For example, "grpidxchg3" selects list row 3.
+        /// index. For example, "grpidxchg3" selects list row 3. The message arrives on a remoting
+        /// pool thread and is handled on the form's thread.
         /// </summary>
         private void msgrev_CalledClient(string pMsg)
         {
+            if (main.InvokeRequired)
+            {
+                main.Invoke(new ProcessCom.ServiceClass.CalledClientHandler(msgrev_CalledClient), new Object[] { pMsg });
+                return;
+            }
+
             if (pMsg.CompareTo("update") == 0)       // 特定のメッセージが届いたとき
             {
                 WCOpenerInit lWCOINT = new WCOpenerInit();
