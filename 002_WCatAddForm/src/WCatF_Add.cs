@@ -50,8 +50,8 @@ namespace WCat_Add_Form {
 			argOut.retResult = DialogResult.Cancel;
 		}
 		private void textBox_URL_KeyDown(object sender, KeyEventArgs e) {
-			// Space also submits here, while the title box submits on Return only.
-			if ((e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Space)) {
+			// Submits on Return only, as the title box does.
+			if (e.KeyCode == Keys.Return) {
 				ctrlAddUrl.runAddURL( ctrlRegIdx.makeNo() );
 				argOut.selectedIdx = ctrlRegIdx.makeNo();
 				argOut.retResult = DialogResult.OK;
