@@ -380,9 +380,12 @@ namespace WCat_AutoChecker
                         string   title;
                         string   ascUrl;
 
-                        // At least three fields are needed. A shorter line, or a repeated key in
-                        // regUrl.Add, throws. The catch below then stops the read and keeps the
-                        // entries before it.
+                        // At least three fields are needed. A shorter line, or a repeated key, is
+                        // skipped and does not use up an index; the read goes on with the next line.
+                        if (urllist.Length < 3 || regUrl.ContainsKey(urllist[0]))
+                        {
+                            continue;
+                        }
                         urlMainKey = urllist[0];
                         grpIdx     = urllist[1];
                         title      = urllist[2];
