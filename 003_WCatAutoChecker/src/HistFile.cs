@@ -283,11 +283,11 @@ namespace WCat_AutoChecker
             {
                 StreamWriter sw;
                 
-                // This rewrite copies the lines loaded at construction and then adds the new one.
+                // This rewrite copies the newest lines loaded at construction and then adds the new one.
                 if (lineCount >= maxRecord)
                 {
                     sw = new StreamWriter(ComAChk.Path.WcAChkHist, false);
-                    for (int i = 0; i < lineCount; i++)
+                    for (int i = lineCount - maxRecord + 1; i < lineCount; i++)
                     {
                         sw.WriteLine(chkHistLst[i]);
                     }
