@@ -27,9 +27,9 @@ namespace WCat_Comm
         {
             if (0 <= pIndex && pIndex < pListView.Items.Count)
             {
-                // Colors one cell per column, so the row needs at least Columns.Count subitems; a
-                // row with fewer cells throws here even though the row index passed the check.
-                for (Int32 i = 0; i < pListView.Columns.Count; i++)
+                // Colors one cell per column, stopping at the row's own subitem count when the
+                // row has fewer cells than the list has columns.
+                for (Int32 i = 0; i < pListView.Columns.Count && i < pListView.Items[pIndex].SubItems.Count; i++)
                     pListView.Items[pIndex].SubItems[i].BackColor = pColor;
             }
             else DebugBoxCtrl.show(msgShow, "Set_Items_BackColor:Index Error");
