@@ -1502,10 +1502,18 @@ namespace WCat_Comm
             hrEIdx = (shorIcon.Contains(sinSng)) ? sinSng : dblSng;
 
             hrfIdx = tmpTag.IndexOf(href);
+            if (tmpTag.IndexOf(hrEIdx, hrfIdx) == -1)
+            {
+                return favVal;
+            }
             // The index after the opening quote that follows "href=" becomes the start of the
             // value; searching from there for the same quote character finds where the value ends.
             hrfIdx = tmpTag.IndexOf(hrEIdx, hrfIdx) + hrEIdx.Length;
             hrSIdx = tmpTag.IndexOf(hrEIdx, hrfIdx);
+            if (hrSIdx == -1)
+            {
+                return favVal;
+            }
             // Searching again from hrSIdx finds the same quote, so hrSIdx does not move. The value
             // ends at the first matching quote after hrfIdx.
             hrSIdx = tmpTag.IndexOf(hrEIdx, hrSIdx);
