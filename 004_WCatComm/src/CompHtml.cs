@@ -157,19 +157,13 @@ namespace WCat_Comm
             pBefLnNum = befHtmlAy.Count;
             pNowLnNum = nowHtmlAy.Count;
 
-            // Previous lines beyond the current line count are never checked. A shrunken page
-            // therefore only counts changes within the shorter length.
+            // Previous lines beyond the current line count are searched from the current copy's
+            // last line up.
             for (int bIdx = 0; bIdx < pBefLnNum; bIdx++)
             {
-                //対象配列のサイズを超えた場合
-                if (bIdx >= nowHtmlAy.Count)
-                {
-                    break;
-                }
-
                 bool rstComp = false;
 
-                for (int nIdx = bIdx; nIdx >= 0; nIdx--)
+                for (int nIdx = Math.Min(bIdx, pNowLnNum - 1); nIdx >= 0; nIdx--)
                 {
                     if (befHtmlAy[bIdx].Length == nowHtmlAy[nIdx].Length)
                     {
@@ -266,15 +260,9 @@ namespace WCat_Comm
 
             for (int bIdx = 0; bIdx < pBefLnNum; bIdx++)
             {
-                //対象配列のサイズを超えた場合
-                if (bIdx >= nowHtmlAy.Count)
-                {
-                    break;
-                }
-
                 bool rstComp = false;
 
-                for (int nIdx = bIdx; nIdx >= 0; nIdx--)
+                for (int nIdx = Math.Min(bIdx, pNowLnNum - 1); nIdx >= 0; nIdx--)
                 {
                     if (befHtmlAy[bIdx].Length == nowHtmlAy[nIdx].Length)
                     {
