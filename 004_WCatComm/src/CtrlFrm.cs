@@ -36,7 +36,8 @@ namespace WCat_Comm {
 
             for (int i = 0; i < lnkLst.Count; i++) {
                 string lnkobj = lnkLst[i];
-                if (lnkobj.Contains("src=")) {
+                // getProperty matches attribute names in any case, so this test does too.
+                if (lnkobj.ToLower().Contains("src=")) {
                     // SRC要素を取得
                     string frmNameStr = null;
                     string frmSrcStr = null;
