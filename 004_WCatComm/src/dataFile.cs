@@ -116,9 +116,8 @@ namespace WCat_Comm
                             if (i < ss.Length - 1)
                                 val += "=";
                         }
-                        // Add throws on a repeated key; the catch then shows an error and any
-                        // later lines are not loaded.
-                        dicItem.Add(ss[0].Trim(), val);
+                        // A repeated key keeps the value from its later line.
+                        dicItem[ss[0].Trim()] = val;
                     }
                 }
                 sr.Close();
