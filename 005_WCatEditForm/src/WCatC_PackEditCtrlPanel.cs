@@ -66,11 +66,11 @@ namespace WCat_Edit_Form
                         urlInf.itb05_LineParcent =
                             main.comboBox_ChgLinePar.SelectedIndex.ToString();
                     }
-                    if (main.checkBox_ChgLineConts.Checked)
+                    if (main.checkBox_ChgLineConts.CheckState == CheckState.Checked)
                     {
                         urlInf.itb06_LineParConts = true.ToString();
                     }
-                    else
+                    else if (main.checkBox_ChgLineConts.CheckState == CheckState.Unchecked)
                     {
                         urlInf.itb06_LineParConts = false.ToString();
                     }
