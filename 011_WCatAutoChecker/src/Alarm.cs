@@ -94,6 +94,7 @@ namespace WCatAutoChecker
 
         private void button_Record_Click(object sender, EventArgs e)
         {
+            recSecCnt = 0;
             ctrl.runRecord();
         }
         #endregion
