@@ -37,10 +37,13 @@ internal class AlarmCtrl
 	//==========================================================
 	internal void runFormClosing()
 	{
-		// The player is released on close only while it is playing.
-		if ( playOn )
+		// The player is stopped on close while playing or recording, and always released.
+		if ( playOn || recordOn )
 		{
 			player.soundStop()  ;
+		}
+		if ( player != null )
+		{
 			player.soundClose() ;
 		}
 	}
@@ -199,6 +202,7 @@ internal class AlarmCtrl
 				// Saving after soundStop writes what has been recorded so far to the recorded-tone
 				// path.
 				player.soundSave( ComAChk.Path.WcAckToneOrg ) ;
+				recordOn = false ;
 			}
 		}
 	}
