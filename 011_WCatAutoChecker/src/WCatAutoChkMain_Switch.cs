@@ -55,8 +55,8 @@ namespace WCatAutoChecker
             string modeNow = null;
 
             // The first Suspend or Resume sets powMode, and nothing here clears it, so every later
-            // power event returns here with no stop and no message.
-            if(powMode) {
+            // power event returns here with no stop and no message; so does a status change.
+            if(powMode || e.Mode == Microsoft.Win32.PowerModes.StatusChange) {
                 return;
             }
             // 自動チェック停止
@@ -64,9 +64,7 @@ namespace WCatAutoChecker
             // init
             dtNow = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
 
-            // Auto checking was already stopped above for any mode, including StatusChange. Only
-            // Suspend and Resume set powMode; for other modes modeNow stays null, which
-            // string.Format writes as an empty string.
+            // Only Suspend and Resume get this far; each names its mode and sets powMode.
             switch(e.Mode) {
                 case Microsoft.Win32.PowerModes.Suspend : 
                     modeNow = "サスペンド";
