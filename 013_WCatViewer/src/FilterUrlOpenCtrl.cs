@@ -39,7 +39,7 @@ namespace WCat_Viewer
                 string url = split[1].Replace(" ", ""); ;
 
                 //// 相対URLの場合、絶対ＵＲＬ表記に置き換え.
-                if (!url.Contains("http://") && !url.Contains("https://"))
+                if (!url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
                 {
                     // A relative link is resolved against the first domain of the URL shown in the
                     // main viewer, so parent must already be set by the assignment above.
@@ -80,7 +80,7 @@ namespace WCat_Viewer
                 string url = split[1].Replace(" ", ""); ;
 
                 //// 相対URLの場合、絶対ＵＲＬ表記に置き換え.
-                if (!url.Contains("http://") && !url.Contains("https://"))
+                if (!url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
                 {
                     // This repeats the resolution in runLoad so the opened URL matches the one
                     // built for display.
