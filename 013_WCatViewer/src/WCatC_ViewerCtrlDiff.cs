@@ -217,7 +217,7 @@ namespace WCat_Viewer
                 return;
             }
 
-            if (this.diffPos >= 0)
+            if (this.diffPos >= 0 && this.diffPos < val)
             {
                 // The current entry goes back to the diff colour; with diffPos at Count this index
                 // would be out of range.
@@ -245,8 +245,8 @@ namespace WCat_Viewer
             }
             else
             {
-                // A negative position restarts at the last entry without highlighting anything on
-                // this press.
+                // A position outside the list restarts at the last entry without highlighting
+                // anything on this press.
                 this.diffPos = pDiffLn.Count - 1;
             }
         }
@@ -277,12 +277,12 @@ namespace WCat_Viewer
                 forFlg = false;
 
                 // A line counts as unchanged if an equal line exists anywhere in pLnText2;
-                // searching up from i and then down just covers the whole list. Lines past the end
-                // of pLnText2 always count as changed.
-                if (i < lines2.Length)
+                // searching up from i (or the last line of pLnText2) and then down just covers
+                // the whole list.
+                if (lines2.Length > 0)
                 {
                     // 上に見ていき一致すれば次へ.
-                    for (int j = i; j >= 0; j--)
+                    for (int j = Math.Min(i, lines2.Length - 1); j >= 0; j--)
                     {
                         if ((lines1[i].CompareTo(lines2[j]) == 0))
                         {
