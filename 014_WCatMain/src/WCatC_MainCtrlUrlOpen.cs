@@ -1,4 +1,5 @@
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Net.Sockets;
@@ -13,7 +14,7 @@ namespace WCat_Main
     {
     }
 
-    internal void RunOpen()
+    internal async void RunOpen()
     {
       int selectedItemsCount = main.listView_ChkUrlList.SelectedItems.Count;
       // For one selected page, the button is disabled for 3 seconds after the browser is launched.
@@ -34,7 +35,7 @@ namespace WCat_Main
           return;
         }
         main.button_Open.Enabled = false;
-        Thread.Sleep(3000);
+        await Task.Delay(3000);
         main.button_Open.Enabled = true;
       }
       else
@@ -42,14 +43,17 @@ namespace WCat_Main
         if (selectedItemsCount <= 1)
           return;
         main.button_Open.Enabled = false;
+        // The addresses are read before the first pause, as the group or the selection may change
+        // while the window stays responsive.
+        WCat_Comm.Group iwcatData = new WCat_Comm.Group();
+        string[] urls = new string[selectedItemsCount];
+        for (int i = 0; i < selectedItemsCount; ++i)
+          urls[i] = new WCat_Comm.UrlInfo(iwcatData.getRegistUrlKey(ComLst.Get_SelectedItems_Index(main.listView_ChkUrlList, i))).ita06_OpnUrl;
         // Pages are opened in selection order with a 3 second pause after each. The first failure
         // stops the rest.
         for (int index = 0; index < selectedItemsCount; ++index)
         {
-          int sIndex = ComLst.Get_SelectedItems_Index(main.listView_ChkUrlList, index);
-          WCat_Comm.Group iwcatData = new WCat_Comm.Group();
-          UrlInfo urlInfo = new WCat_Comm.UrlInfo(iwcatData.getRegistUrlKey(sIndex));
-          string url = urlInfo.ita06_OpnUrl;
+          string url = urls[index];
           try
           {
             ComFnc.openByShell(url);
@@ -59,9 +63,8 @@ namespace WCat_Main
             MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", (object) url), "error");
             break;
           }
-          // The sleep runs on the calling thread, so the window does not respond while pages are
-          // being opened.
-          Thread.Sleep(3000);
+          // The pause is awaited, so the window stays responsive while pages are being opened.
+          await Task.Delay(3000);
         }
         main.button_Open.Enabled = true;
       }
