@@ -86,10 +86,20 @@ namespace WCat_Main
 
                 // 連打防止ボタン制御
                 main.button_Open.Enabled = false;
-                // Sleeping on the UI thread freezes the dialog for 3 seconds, which blocks
-                // repeated clicks.
-                Thread.Sleep(3000);
-                main.button_Open.Enabled = true;
+                // A timer keeps the button disabled for 3 seconds without freezing the dialog,
+                // which blocks repeated clicks.
+                System.Windows.Forms.Timer openTimer = new System.Windows.Forms.Timer();
+                openTimer.Interval = 3000;
+                openTimer.Tick += (s, e) =>
+                {
+                    openTimer.Stop();
+                    openTimer.Dispose();
+                    if (!main.IsDisposed && main.listView_FindList.SelectedItems.Count == 1)
+                    {
+                        main.button_Open.Enabled = true;
+                    }
+                };
+                openTimer.Start();
             }
         }
 
@@ -321,7 +331,7 @@ namespace WCat_Main
         internal void runListIndexChange()
         {
             // 赤色はキャンセル
-            for (int i = 0; i < main.listView_FindList.SelectedItems.Count; i++)
+            for (int i = main.listView_FindList.SelectedItems.Count - 1; i >= 0; i--)
             {
                 // Rows already deleted (LightPink) are deselected so they can never be acted on
                 // again.
