@@ -124,9 +124,8 @@ namespace WCat_Comm
 					{
 						// key1 = value1　といった形の行を読み込む
 						string[] buffs = buf.Split(new char[] { '=' }, 2);
-						// Add throws on a repeated key, and the catch then stops reading, so keys
-						// after a duplicate are never loaded.
-						dicItem.Add(buffs[0].Trim(), buffs[1].Trim());
+						// A repeated key keeps the value from its later line.
+						dicItem[buffs[0].Trim()] = buffs[1].Trim();
 					}
 				}
 
