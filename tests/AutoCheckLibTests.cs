@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using WCat_AutoChecker;
 using Xunit;
 
@@ -21,6 +22,13 @@ namespace WCat.Tests
 
             back.selfCheck();
             Assert.Equal(new[] { "a1\t1\tOne" }, File.ReadAllLines("init/AChkList/AChkUrl.txt"));
+
+            // A short line or a repeated key is skipped, and the entries after it still load.
+            File.WriteAllLines("init/AChkList/AChkUrl.txt", new[] { "a1\t1\tOne", "bad\t2", "a1\t1\tOne", "b2\t2\tTwo" });
+            ACRegList skipped = null;
+            Assert.Empty(CloseDialogs(() => skipped = new ACRegList()));
+            Assert.Equal(2, skipped.RegNum);
+            Assert.Equal("Two", skipped.getAChkUrlTitle("b2"));
         }
 
         [Fact]
@@ -55,6 +63,16 @@ namespace WCat.Tests
             Assert.Equal(1, back.getHstDetailCount());
             Assert.Equal(3, back.getDetailGroupIdx(0));
             Assert.Equal("http://127.0.0.1/x", back.getDetailOpenUrl(0));
+
+            // A full history (28800 runs) drops its oldest run for the new one.
+            const int max = 28800;
+            string[] two = File.ReadAllLines("AChkHist/AChkHist.txt");
+            File.WriteAllLines("AChkHist/AChkHist.txt", Enumerable.Repeat(two[0], max - 1).Concat(two.Skip(1)));
+            new AChkHist().ChkAppFile(5, 5, 0, 0);
+            var full = new AChkHist();
+            Assert.Equal(max, full.getUrlHistCount());
+            Assert.Equal(0, full.getHistCheckNumDesc(1));
+            Assert.Equal(5, full.getHistCheckNumDesc(0));
         }
     }
 }

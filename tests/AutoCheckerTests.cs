@@ -185,6 +185,7 @@ namespace WCat.Tests
         public void AlarmDialogDrivesTheSoundDeviceAndRecordsTheOwnTone()
         {
             long before = new FileInfo("tone/Org.wav").Length;
+            long recorded = 0;
             string pause = null;
             var main = new WCatAutoChkMain();
             main.Show();
@@ -198,11 +199,17 @@ namespace WCat.Tests
                 Ctl<Button>(f, "button_Record").PerformClick();
                 Thread.Sleep(500);
                 Ctl<Button>(f, "button_Stop").PerformClick();
+                recorded = new FileInfo("tone/Org.wav").Length;
+                // A later play and stop of another tone leaves the recording as it is.
+                Ctl<RadioButton>(f, "radioButton_Default").Checked = true;
+                Ctl<Button>(f, "button_Play").PerformClick();
+                Ctl<Button>(f, "button_Stop").PerformClick();
                 return true;
             });
             main.Close();
             Assert.Equal("再 開", pause);
-            Assert.True(new FileInfo("tone/Org.wav").Length > before + 3000);   // about 500 ms of 8 kHz silence
+            Assert.True(recorded > before + 3000);   // about 500 ms of 8 kHz silence
+            Assert.Equal(recorded, new FileInfo("tone/Org.wav").Length);
         }
 
         [Fact]

@@ -86,23 +86,28 @@ namespace WCat.Tests
             var b2 = new UrlInfo(0, "20240101000004");
             b2.itb02_HistSaveNum = "5";
             b2.itc64_p = "True";
+            b2.itb06_LineParConts = "True";
             b2.setUrlInfo();
 
-            var count = new CntEdit();
-            foreach (var key in new[] { "20240101000003", "20240101000004" })
+            CntEdit Count()
             {
-                var info = new UrlInfo(0, key);
-                count.RevTimeOut[int.Parse(info.itb01_RevTimeOut)]++;
-                count.HistSaveNum[int.Parse(info.itb02_HistSaveNum)]++;
-                count.CharCode[int.Parse(info.itb03_CharCode)]++;
-                count.CheckMethod[int.Parse(info.itb04_CheckMethod)]++;
-                count.LineParcent[int.Parse(info.itb05_LineParcent)]++;
-                count.LineParConts[0]++;
-                for (int i = 0; i < 94; i++) if (bool.Parse(info[i])) count.HtmlTag[i]++;
+                var count = new CntEdit();
+                foreach (var key in new[] { "20240101000003", "20240101000004" })
+                {
+                    var info = new UrlInfo(0, key);
+                    count.RevTimeOut[int.Parse(info.itb01_RevTimeOut)]++;
+                    count.HistSaveNum[int.Parse(info.itb02_HistSaveNum)]++;
+                    count.CharCode[int.Parse(info.itb03_CharCode)]++;
+                    count.CheckMethod[int.Parse(info.itb04_CheckMethod)]++;
+                    count.LineParcent[int.Parse(info.itb05_LineParcent)]++;
+                    count.LineParConts[bool.Parse(info.itb06_LineParConts) ? 1 : 0]++;
+                    for (int i = 0; i < 94; i++) if (bool.Parse(info[i])) count.HtmlTag[i]++;
+                }
+                return count;
             }
             int histShown = 0;
             var result = default(WCatF_PackEdit.ArgOut);
-            CloseDialogs(() => result = new WCat_PackEditShow().show(new WCatF_PackEdit.ArgIn { editLst = new List<string> { "20240101000003", "20240101000004" }, cEdit = count }), f =>
+            CloseDialogs(() => result = new WCat_PackEditShow().show(new WCatF_PackEdit.ArgIn { editLst = new List<string> { "20240101000003", "20240101000004" }, cEdit = Count() }), f =>
             {
                 histShown = Ctl<ComboBox>(f, "comboBox_HistSaveNum").SelectedIndex;
                 Ctl<ComboBox>(f, "comboBox_RevTimeOut").SelectedIndex = 4;
@@ -122,6 +127,17 @@ namespace WCat.Tests
             Assert.Equal("True", two.itc35_h1);
             Assert.Equal("False", one.itc64_p);
             Assert.Equal("True", two.itc64_p);
+
+            // Switching both to line checking keeps each page's own contents setting, where they differ.
+            CloseDialogs(() => new WCat_PackEditShow().show(new WCatF_PackEdit.ArgIn { editLst = new List<string> { "20240101000003", "20240101000004" }, cEdit = Count() }), f =>
+            {
+                Ctl<RadioButton>(f, "radioButton_ChgLine").Checked = true;
+                Ctl<Button>(f, "button_EditURL").PerformClick();
+                return false;
+            });
+            Assert.Equal("1", new UrlInfo(0, "20240101000003").itb04_CheckMethod);
+            Assert.Equal("False", new UrlInfo(0, "20240101000003").itb06_LineParConts);
+            Assert.Equal("True", new UrlInfo(0, "20240101000004").itb06_LineParConts);
         }
     }
 }

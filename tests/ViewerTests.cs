@@ -49,9 +49,10 @@ namespace WCat.Tests
             Assert.Contains("<h1>Hello</h1>", bef.Text);
             var boxes = CloseDialogs(() => Call(viewer, "Menu_Diff_Detect_Click"));
             Assert.Equal(new[] { "通知:差分が検出されました." }, boxes);
-            // The changed lines of the current source: title, h1, anchor and table.
+            // The changed lines of the current source: title, h1, anchor and table; the closing
+            // line, found in the shorter previous source, is not one.
             var changed = (System.Collections.Generic.List<int>)typeof(WCatF_Viewer).GetField("nowDiffLn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(viewer);
-            Assert.Equal(new[] { 0, now.Text.IndexOf("<h1>"), now.Text.IndexOf("<a "), now.Text.IndexOf("<table>") }, changed.Take(4));
+            Assert.Equal(new[] { 0, now.Text.IndexOf("<h1>"), now.Text.IndexOf("<a "), now.Text.IndexOf("<table>") }, changed);
             Assert.DoesNotContain(now.Text.IndexOf("<p>same"), changed);
 
             Call(viewer, "Menu_File_Src_Bef_Click");

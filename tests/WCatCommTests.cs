@@ -53,6 +53,13 @@ namespace WCat.Tests
             Assert.Equal("1", again.itd04_CheckMethod);
             Assert.Equal("True", again[13]);
             Assert.Contains("Body=True", Read("init/WCatInit.ini"));
+
+            // A key given twice keeps its later value, and the keys after it still load.
+            File.WriteAllLines("init/WCatInit.ini", new[] { "Grp03=Old" }.Concat(File.ReadAllLines("init/WCatInit.ini")));
+            WCatInit twice = null;
+            Assert.Empty(CloseDialogs(() => twice = new WCatInit()));
+            Assert.Equal("News", twice.itc03_Grp03);
+            Assert.Equal("True", twice[13]);
         }
 
         [Fact]
@@ -65,6 +72,13 @@ namespace WCat.Tests
             info[13] = "True";
             info.setUrlInfo();
             Assert.Equal("True", new UrlInfo(1, "20200101000000").itc13_body);
+
+            // A key given twice keeps its later value, and the keys after it still load.
+            string[] lines = File.ReadAllLines("group/group02/20200101000000-UrlInfo.txt");
+            File.WriteAllLines("group/group02/20200101000000-UrlInfo.txt", new[] { lines[0] }.Concat(lines));
+            UrlInfo twice = null;
+            Assert.Empty(CloseDialogs(() => twice = new UrlInfo(1, "20200101000000")));
+            Assert.Equal("Page", twice.ita04_UrlTitle);
 
             // setUrlHist(n) keeps the newest n rows.
             for (int i = 1; i <= 3; i++)
@@ -154,6 +168,10 @@ namespace WCat.Tests
             Assert.Equal(2, frames.Count);
             Assert.StartsWith("menu\t", frames[0]);
             Assert.Equal("no name.\thttp://127.0.0.1/body.html", frames[1]);
+
+            // Attribute names in capitals are found too.
+            File.WriteAllText("work/f.txt", "<FRAMESET><FRAME NAME=\"Body\" SRC=\"http://127.0.0.1/b.html\"></FRAMESET>");
+            Assert.Equal(new[] { "Body\thttp://127.0.0.1/b.html" }, new CtrlFrm("work/f.txt", 3, "http://127.0.0.1:8000/").getFrmList());
         }
 
         [Fact]
@@ -178,6 +196,12 @@ namespace WCat.Tests
             File.WriteAllText("group/group01/c1-HtmlBef.txt", "x\na\nb\nc\n");
             File.WriteAllText("group/group01/c1-HtmlNow.txt", "a\nb\nc\nx\n");
             Assert.Equal(0, new CompHtml(0, key).lineComp());
+
+            // A line deleted at the end counts, and one deleted at the top counts only once.
+            File.WriteAllText("group/group01/c1-HtmlNow.txt", "x\na\nb\n");
+            Assert.Equal(25, new CompHtml(0, key).lineComp());
+            File.WriteAllText("group/group01/c1-HtmlNow.txt", "a\nb\nc\n");
+            Assert.Equal(25, new CompHtml(0, key).lineComp());
         }
 
         [Fact]
