@@ -126,7 +126,7 @@ namespace WCat_Add_Form
       int i;
       // Fixed at 94, the size of cBoxHtml; the saved settings must hold at least 94 entries, each
       // "True" or "False" or Boolean.Parse throws.
-      for ( i = 0; i < 94; i++ ) {
+      for ( i = 0; i < CstTag.Num; i++ ) {
         cBoxHtml[i].Checked = Boolean.Parse( pInit[i] );
       }
     }

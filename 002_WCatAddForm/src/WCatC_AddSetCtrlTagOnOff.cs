@@ -1,4 +1,5 @@
 using System.Drawing;
+using WCat_Comm;
 
 namespace WCat_Add_Form
 {
@@ -11,7 +12,7 @@ namespace WCat_Add_Form
         {
             // Walks the first 94 entries of cBoxHtml, so that array must hold at least 94
             // checkboxes.
-            for (int a = 0; a < 94; a++)
+            for (int a = 0; a < CstTag.Num; a++)
             {
                 setChkBoxOnOff(cBoxHtml[a], pBluGra, pOnOff);
             }

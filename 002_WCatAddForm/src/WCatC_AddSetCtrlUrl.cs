@@ -135,7 +135,7 @@ namespace WCat_Add_Form
       //--------------------------
       Int32 tagIdx;
       // Stored as "True"/"False" in cBoxHtml order, the same format setTagDefault parses.
-      for ( tagIdx = 0; tagIdx < 94; tagIdx++ ) {
+      for ( tagIdx = 0; tagIdx < CstTag.Num; tagIdx++ ) {
         urlInfoInstance[tagIdx] = cBoxHtml[tagIdx].Checked.ToString();
       }
       urlInfoInstance.setUrlInfo();
@@ -150,7 +150,7 @@ namespace WCat_Add_Form
       urlHistInstance.ita03_chktime = pAddTime;
       Int32 tagIdx;
       // The first history entry has no tag data, so every tag slot holds the placeholder.
-      for ( tagIdx = 0; tagIdx < 94; tagIdx++ ) {
+      for ( tagIdx = 0; tagIdx < CstTag.Num; tagIdx++ ) {
         urlHistInstance[tagIdx] = "－";
       }
       urlHistInstance.setUrlHist();

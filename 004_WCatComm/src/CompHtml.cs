@@ -56,7 +56,7 @@ namespace WCat_Comm
             Int64 befRst = -1;
             String nowStr = null;
             String befStr = null;
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 nowRst = nowHtml.getTagDataHtmlSrc(CstTag.Start.Item[i], CstTag.End.Item[i], ref nowStr);
                 befRst = befHtml.getTagDataHtmlSrc(CstTag.Start.Item[i], CstTag.End.Item[i], ref befStr);

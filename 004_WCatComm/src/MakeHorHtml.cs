@@ -24,7 +24,7 @@ namespace WCat_Comm
             // 全一覧グループHTMLを作成する
             makeIndexAllLst(pSelGrpIdx);
             // 全一覧URL一覧Wikiを作成する
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ComCst.Group.MaxNum; i++)
             {
                 // One URL list page is written per group index 0 to 9, matching the ten group name
                 // settings read in makeIndexAllLst.
@@ -240,7 +240,7 @@ namespace WCat_Comm
 
             // Fixed at ten because lGrpSet_Lt always holds ten group names; pSelGrpIdx outside 0
             // to 9 just leaves every row white.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ComCst.Group.MaxNum; i++)
             {
                 // The selected group's row is highlighted; all others stay white.
                 string lGrpColr = i == pSelGrpIdx ? "lavender" : "white";
@@ -366,7 +366,7 @@ namespace WCat_Comm
 
             // Same ten-row group list as makeIndexAllLst, but links are relative to html\AllLst
             // where this page is written.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ComCst.Group.MaxNum; i++)
             {
                 // Highlights the group being built so the list shows which one is current.
                 string lGrpColr = i == pGrpIdx ? "lavender" : "white";

@@ -26,7 +26,7 @@ namespace WCat_Comm
             {
                 // Number of HTML tag slots, indices 0 to 93. It also sizes _tagItem and bounds the
                 // indexer.
-                return 94;
+                return CstTag.Num;
             }
         }
 

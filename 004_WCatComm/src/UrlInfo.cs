@@ -158,7 +158,7 @@ namespace WCat_Comm
         /// holds Htmlink and slot 93 holds Rsslink, neither of which appears in the list below.
         /// Slots stay null until a value is loaded or set.
         /// </summary>
-        string[] _tagItem = new string[94];
+        string[] _tagItem = new string[CstTag.Num];
         /*HTML Tag List
         •	CMT:Comment,		A:Anchor,	ABBR:Abbreviated Form,	ACRONYM:Acronym,	ADDRESS:Address Info.,	APPLET:Applet,		AREA:Area,	B:Bold
         •	BASE:Base,		BASEFONT:Basefont,	BDO:BI-Directional Override	BIG:Big text,	BLOCKQUOTE:Quoted from another source	BODY:Body Info.,		BR:Line Break
@@ -179,7 +179,7 @@ namespace WCat_Comm
             // Index 94 or above yields null rather than an error. Indexes 0 to 93 come straight
             // from the array, so the value matches whichever named tag property last set it.
             get {
-                if (i >= 94) { return null; }
+                if (i >= CstTag.Num) { return null; }
                 return this._tagItem[i];
             }
 
@@ -187,7 +187,7 @@ namespace WCat_Comm
             {
                 // The array is written only for 0 to 93. The switch below covers the same range,
                 // so an index outside it changes nothing.
-                if (i >= 0 && i < 94) { this._tagItem[i] = value; }
+                if (i >= 0 && i < CstTag.Num) { this._tagItem[i] = value; }
                 // Each case also writes the matching backing field, so reading the named property
                 // gives back what was set by index. Case numbers must stay equal to the array
                 // slots the named setters use.

@@ -17,7 +17,7 @@ namespace WCat_Edit_Form
         /// <summary>
         /// The 94 matches the tag check boxes and tag status arrays used in the edit panel.
         /// </summary>
-        public int[] HtmlTag = new int[94];
+        public int[] HtmlTag = new int[CstTag.Num];
 
         public CntEdit()
         {
@@ -51,7 +51,7 @@ namespace WCat_Edit_Form
             {
                 LineParConts[i] = 0;
             }
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 HtmlTag[i] = 0;
             }

@@ -23,7 +23,7 @@ namespace WCat_Edit_Form
         {
             // 94 must match the length of cBoxHtml; a larger bound throws
             // IndexOutOfRangeException.
-            for (int i = 0; i < 94; ++i)
+            for (int i = 0; i < CstTag.Num; ++i)
             {
                 setChkBoxOnOff(cBoxHtml[i], pRBB, pOnOff);
             }
@@ -61,7 +61,7 @@ namespace WCat_Edit_Form
             // The order here is the tag index used by UrlInfo and cEdit.HtmlTag: index 0 is the
             // comment box and index 93 the RSS link box. Reordering or inserting entries shifts
             // every saved tag setting.
-            this.cBoxHtml = new CheckBox[94]{
+            this.cBoxHtml = new CheckBox[CstTag.Num]{
                 main.checkBox_cmt,
                 main.checkBox_a,
                 main.checkBox_abbr,

@@ -235,7 +235,7 @@ namespace WCat_Edit_Form
             }
 
             // The stored settings are indexed 0 to 93 in the same order as the tag check boxes.
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 cBoxHtml[i].Checked = Boolean.Parse(urlInfo[i]);
             }
@@ -277,7 +277,7 @@ namespace WCat_Edit_Form
                     main.radioButton_ChgLine.Checked = true;
                     break;
             }
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 cBoxHtml[i].Checked = Boolean.Parse(urlInfo[i]);
             }
@@ -300,7 +300,7 @@ namespace WCat_Edit_Form
             CompHtml compHtml = new CompHtml(pUrlMainKey);
 
             // タグ比較情報ファイルの読み込み
-            ComCst.TagChange[] tagStat = new ComCst.TagChange[94];
+            ComCst.TagChange[] tagStat = new ComCst.TagChange[CstTag.Num];
             compHtml.tagComp(ref tagStat);
 
             // 行数比較情報ファイルの読み込み
@@ -327,7 +327,7 @@ namespace WCat_Edit_Form
             main.textBox_NowLineNum.Text = String.Format("{0}", nowLineNum2);
             main.textBox_ChgLineNum.Text = String.Format("{0}", retPar);
             // タグ設定ダイアログにタグ変化を反映する
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 setChkBoxTagStat(cBoxHtml[i], tagStat[i]);
             }
@@ -343,7 +343,7 @@ namespace WCat_Edit_Form
             CompHtml compHtml = new CompHtml(pGrpIdx, pUrlMainKey);
 
             // タグ比較情報ファイルの読み込み
-            ComCst.TagChange[] tagStat = new ComCst.TagChange[94];
+            ComCst.TagChange[] tagStat = new ComCst.TagChange[CstTag.Num];
             compHtml.tagComp(ref tagStat);
 
             // 行数比較情報ファイルの読み込み
@@ -356,7 +356,7 @@ namespace WCat_Edit_Form
             main.textBox_NowLineNum.Text = String.Format("{0}", nowLineNum2);
             main.textBox_ChgLineNum.Text = String.Format("{0}", retPar);
             // タグ設定ダイアログにタグ変化を反映する
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 setChkBoxTagStat(cBoxHtml[i], tagStat[i]);
             }

@@ -72,7 +72,7 @@ namespace WCat_Edit_Form
                     main.checkBox_ChgLineConts.Checked.ToString();
             Debug.print(false, urlInf.itb05_LineParcent);
             // Every tag is saved as "True" or "False", even when line checking is chosen.
-            for (int i = 0; i < 94; ++i)
+            for (int i = 0; i < CstTag.Num; ++i)
             {
                 urlInf[i] = cBoxHtml[i].Checked.ToString();
             }
@@ -89,7 +89,7 @@ namespace WCat_Edit_Form
             urlHis.ita01_status = "☆";
             urlHis.ita02_chgpar = "000";
             urlHis.ita03_chktime = pAddTime;
-            for (int i = 0; i < 94; ++i)
+            for (int i = 0; i < CstTag.Num; ++i)
             {
                 urlHis[i] = "－";
             }

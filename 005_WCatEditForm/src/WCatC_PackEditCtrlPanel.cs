@@ -78,7 +78,7 @@ namespace WCat_Edit_Form
                 if (main.radioButton_HtmRssTag.Checked)
                 {
                     urlInf.itb04_CheckMethod = "0";
-                    for (int j = 0; j < 94; ++j)
+                    for (int j = 0; j < CstTag.Num; ++j)
                     {
                         // Indeterminate boxes are skipped, so a tag whose setting differs between
                         // pages keeps each page's own value.
@@ -167,7 +167,7 @@ namespace WCat_Edit_Form
                     main.checkBox_ChgLineConts.CheckState = CheckState.Indeterminate;
                 }
             }
-            for (int i = 0; i < 94; ++i)
+            for (int i = 0; i < CstTag.Num; ++i)
             {
                 if (pArgIn.cEdit.HtmlTag[i] == editCnt)
                 {

@@ -103,7 +103,7 @@ namespace WCat_Set_Form
             //--------------------------------
             //  Tag選択
             //--------------------------------
-            for (i = 0; i < 94; i++)
+            for (i = 0; i < CstTag.Num; i++)
             {
                 // The indexer slot i takes the state of cBoxHtml[i], saved as "True" or "False" so
                 // bool.Parse can read it back.

@@ -148,7 +148,7 @@ namespace WCat_Set_Form
             //--------------------------------
             //  Tag選択
             //--------------------------------
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 //HtmlTag
                 cBoxHtml[i].Checked = bool.Parse(objTxtFile[i]);

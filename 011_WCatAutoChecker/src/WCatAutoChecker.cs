@@ -59,7 +59,7 @@ namespace WCatAutoChecker {
             //Groupリストを構築する．
             main.dataGridView_Group.Rows.Clear();
             //findresult.txt 参照
-            for (var i = 0; i < 10; i++) {
+            for (var i = 0; i < ComCst.Group.MaxNum; i++) {
                 var index = main.dataGridView_Group.Rows.Add();
 
                 var group = new Group(i);

@@ -199,7 +199,7 @@ namespace WCat_Opener
 
             // Exactly ten groups are listed. Their row order is the group index that is used for
             // selection and saving.
-            for (int lRcdCnt = 0; lRcdCnt < 10; lRcdCnt++)
+            for (int lRcdCnt = 0; lRcdCnt < WCat_Comm.ComCst.Group.MaxNum; lRcdCnt++)
             {
                 WCat_Comm.Group lGrpr = new WCat_Comm.Group(lRcdCnt);
 

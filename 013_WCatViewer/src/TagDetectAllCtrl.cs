@@ -214,7 +214,7 @@ namespace WCat_Viewer
             // strings.
             string pHtmlLower = pHtmlCod.ToLower();
 
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 labelColoring(rBtnHtml[i], pHtmlLower, CstTag.Start.Item[i]);
             }
@@ -255,7 +255,7 @@ namespace WCat_Viewer
 
             // All buttons are scanned without breaking early. Only one can be checked, so only
             // that one sets filterId and filterText.
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 checkConfirm(rBtnHtml[i], dataTag, CstTag.Id.Item[i], ref filterId, ref filterText);
             }
@@ -342,7 +342,7 @@ namespace WCat_Viewer
                                                     pArgIn.charCode);
             makeTagData  dataTagBef = new makeTagData(dataCore.HtmlCod);
 
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 // Breaks on the first checked button, unlike the single-pane filter.
                 if (checkConfirmDiff(rBtnHtml[i], dataTagNow, dataTagBef,
@@ -425,7 +425,7 @@ namespace WCat_Viewer
         //--------------------------------------------------
         private void filteredTagColoring(RichTextBox pRTxtBox, string pFilterId)
         {
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 tagColoringSupport(pRTxtBox, pFilterId,
                                              CstTag.Id.Item[i], CstTag.Start.Item[i],
@@ -447,7 +447,7 @@ namespace WCat_Viewer
                 return;
             }
 
-            for (int i = 0; i < 94; i++)
+            for (int i = 0; i < CstTag.Num; i++)
             {
                 // Only the entry matching pFilterId inserts line breaks, after that tag's end
                 // string.

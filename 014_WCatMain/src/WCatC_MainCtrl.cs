@@ -75,7 +75,7 @@ namespace WCat_Main
             grpnm[9] = init.itc10_Grp10;
             // Column 1 holds the page count zero padded to three digits; CtrlMainButton compares
             // it with "000" to detect an empty group, so the format must stay the same.
-            for (int i = 0; i < 10; i++) {
+            for (int i = 0; i < ComCst.Group.MaxNum; i++) {
                 Group grpinf = new Group(i);
                 string[] lstRow = { String.Format("{0:00}", i+1),
                                     String.Format("{0:000}",grpinf.getUrlNum()), grpnm[i]};

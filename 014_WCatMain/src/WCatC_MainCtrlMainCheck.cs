@@ -184,7 +184,7 @@ namespace WCat_Main
                     CompHtml cHtm = new CompHtml(urlKey);
 
                     // タグ単位取得
-                    ComCst.TagChange[] fromTo = new ComCst.TagChange[94];
+                    ComCst.TagChange[] fromTo = new ComCst.TagChange[CstTag.Num];
                     // One slot per tracked tag; the 94 here must match the loop bounds below and
                     // the per-item flags in UrlInfo.
                     bool tagComp = cHtm.tagComp(ref fromTo);
@@ -284,7 +284,7 @@ namespace WCat_Main
                     urlInfo.ita07_NoChgCnt = noChgCn.ToString();
 
                     // 差分バー
-                    for (int itemNo = 0; itemNo < 94; itemNo++)
+                    for (int itemNo = 0; itemNo < CstTag.Num; itemNo++)
                     {
                         // Tags absent from both copies are split by the per-item watch flag, so
                         // the history bar can tell watched items from the others.
@@ -324,7 +324,7 @@ namespace WCat_Main
                     urlInfo.ita02_ChgPar = String.Format("{0:000}", chgPar);
                     rUrlHist.ita03_chktime = chkTim;
                     urlInfo.ita03_ChkTime = chkTim;
-                    for (int itemNo = 0; itemNo < 94; itemNo++)
+                    for (int itemNo = 0; itemNo < CstTag.Num; itemNo++)
                     {
                         rUrlHist[itemNo] = "－";
                     }

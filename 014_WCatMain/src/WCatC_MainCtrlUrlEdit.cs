@@ -259,7 +259,7 @@ namespace WCat_Main
 
                     // Only the 94 HTML tag flags are checked; each one found true adds to that
                     // tag's count.
-                    for (int htmlIdx = 0; htmlIdx < 94; htmlIdx++) {
+                    for (int htmlIdx = 0; htmlIdx < CstTag.Num; htmlIdx++) {
                         if (bool.Parse(urlInfo[htmlIdx])) {
                             cntEdit.HtmlTag[htmlIdx]++;
                         }

@@ -329,7 +329,7 @@ namespace WCat_Main
                         case 15:	// tagChk
                             // Writes 94 tag cells, matching the 94 tag headers from makeHeader; an
                             // empty value is written as "－".
-                            for (int j = 0; j < 94; j++)
+                            for (int j = 0; j < CstTag.Num; j++)
                             {
                                 wLine += ComFnc.convCsv((pUrl[j] == "") ? "－" : pUrl[j]);
                             }
@@ -450,7 +450,7 @@ namespace WCat_Main
                     }
                     else
                     {
-                        for (int j = 0; j < 94; j++)
+                        for (int j = 0; j < CstTag.Num; j++)
                         {
                             w_HeadLine += ComFnc.convCsv(CstTag.Id.Item[j]);
                         }

@@ -37,7 +37,7 @@ namespace WCat_Main
                                     w_Init.itc10_Grp10
                               };
 
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ComCst.Group.MaxNum; i++)
             {
                 Group w_Grp = new Group(i);
                 // Columns are group number, current URL count and group name; the row index equals

@@ -82,7 +82,7 @@ namespace WCat_Main
             urlInf.itb03_CharCode = "－";
             urlInf.itb04_CheckMethod = "－";
             urlInf.itb05_LineParcent = "－";
-            for (int i = 0; i < 94; i++) {
+            for (int i = 0; i < CstTag.Num; i++) {
                 urlInf[i] = "－";
             }
             // Nothing is saved until this call.
