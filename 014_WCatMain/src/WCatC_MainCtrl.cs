@@ -227,9 +227,10 @@ namespace WCat_Main
         }
 
         /// <summary>
-        /// Sets the page commands from a given selection count. Edit is allowed only for one page,
-        /// and Open is allowed only for 1 to 10 pages. A negative count leaves the selection-based
-        /// buttons unchanged.
+        /// Sets the page commands from a given selection count. Edit is set only for none or one
+        /// page; with several it keeps its state, so a selection grown from one page goes on to
+        /// bulk edit. Open is allowed only for 1 to 10 pages. A negative count leaves the
+        /// selection-based buttons unchanged.
         /// </summary>
         protected void CtrlUrlButton(int pSelectCnt) {
             //停止ボタンを押したらすぐにリターン
