@@ -82,7 +82,7 @@ namespace WCat_AutoChecker
                         string buff = sr.ReadLine();
                         if (buff == null) break;
 
-                        chkHistLst.Add(rtn, (String)buff);
+                        chkHistLst.Add(rtn, buff);
                         rtn++;
                     }
 
@@ -366,7 +366,7 @@ namespace WCat_AutoChecker
                         string buff = sr.ReadLine();
                         if (buff == null) break;
 
-                        hDetailLst.Add(rtn, (String)buff);
+                        hDetailLst.Add(rtn, buff);
                         rtn++;
                     }
 

@@ -29,14 +29,13 @@ namespace WCat_Viewer
 
             for (int i = 0; i < pArgIn.urlLst.Count; ++i)
             {
-                string[] split = new string[2];
                 // Each entry is expected to be "anchor<TAB>url"; an entry without a tab leaves
                 // split with one element, so split[1] below throws.
-                split = pArgIn.urlLst[i].Split('\t');
+                string[] split = pArgIn.urlLst[i].Split('\t');
 
                 string anchor = split[0];
                 // Spaces are removed anywhere in the URL, not only at the ends.
-                string url = split[1].Replace(" ", ""); ;
+                string url = split[1].Replace(" ", "");
 
                 //// 相対URLの場合、絶対ＵＲＬ表記に置き換え.
                 if (!url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
@@ -75,9 +74,8 @@ namespace WCat_Viewer
                 // The selected row index is used directly on pArgIn.urlLst, so the list must keep
                 // the order in which runLoad added the rows.
                 int index = ComLst.Get_SelectedItems_Index(main.listView_UrlList, 0);
-                string[] split = new string[2];
-                split = pArgIn.urlLst[index].Split('\t');
-                string url = split[1].Replace(" ", ""); ;
+                string[] split = pArgIn.urlLst[index].Split('\t');
+                string url = split[1].Replace(" ", "");
 
                 //// 相対URLの場合、絶対ＵＲＬ表記に置き換え.
                 if (!url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))

@@ -31,7 +31,7 @@ namespace WCat_Main
         catch
         {
           // A failed launch returns at once and leaves the button enabled.
-          MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", (object) url), "error");
+          MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", url), "error");
           return;
         }
         main.button_Open.Enabled = false;
@@ -60,7 +60,7 @@ namespace WCat_Main
           }
           catch
           {
-            MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", (object) url), "error");
+            MsgBoxCtrl.show(string.Format("Cannot Open URL：{0}！", url), "error");
             break;
           }
           // The pause is awaited, so the window stays responsive while pages are being opened.
