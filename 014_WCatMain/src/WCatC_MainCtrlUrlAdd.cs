@@ -74,8 +74,6 @@ namespace WCat_Main
                 regIdx = main.listView_ChkUrlList.SelectedIndices[0]+2;
             }
 
-            //サブフォーム
-            var test = new WCat_Add_Form.WCatF_Add();
             //更新チェック格納パスセット
             FileUpdateCheck fileUpdate = new FileUpdateCheck(ComCst.Path.GetNowGrpLstPath());
             //起動前の更新日付を取得

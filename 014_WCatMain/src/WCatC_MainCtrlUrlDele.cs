@@ -90,11 +90,11 @@ namespace WCat_Main
                 delLst.Add(strTemp);
             }
             //削除したいListをサブフォームにセット
-            var test = new WCat_DelShow();
-            test.argIn.delLst = delLst;
+            var delShow = new WCat_DelShow();
+            delShow.argIn.delLst = delLst;
             
             //削除フォーム起動
-            var delArgOut = test.show(test.argIn);
+            var delArgOut = delShow.show(delShow.argIn);
             // Lets pending paint and input messages run after the modal dialog closes, before the
             // list is rebuilt.
             Application.DoEvents();

@@ -65,7 +65,7 @@ namespace WCat_Main
         internal void RunSimpleEdit() {
 
             //簡易版変更フォーム起動定義
-            var test = new WCat_SimpleEditShow();
+            var simpleEditShow = new WCat_SimpleEditShow();
 
             int topIndex = 0;
             //レジストリ情報を取得
@@ -86,21 +86,21 @@ namespace WCat_Main
             string editUrlKey = group.getRegistUrlKey(registNo);
 
             // 変更対象のインデックスをセット
-            test.argIn.urlMainKey   = editUrlKey;
+            simpleEditShow.argIn.urlMainKey   = editUrlKey;
             // -1 for the group index tells the dialog no group index is given; registNo is passed
             // one-based.
-            test.argIn.urlGroupIdx = -1;
-            test.argIn.registNo = registNo+1;
+            simpleEditShow.argIn.urlGroupIdx = -1;
+            simpleEditShow.argIn.registNo = registNo+1;
 
             //簡易版変更フォーム起動
-            var editArgOut = test.show(test.argIn);
+            var editArgOut = simpleEditShow.show(simpleEditShow.argIn);
             Application.DoEvents();
 
             switch (editArgOut.RetResult)
             {
             case DialogResult.OK:
                 //変更前後No.取得
-                int pre_insertIdx = test.argIn.registNo;
+                int pre_insertIdx = simpleEditShow.argIn.registNo;
                 // Both numbers are one-based; they differ only when the dialog changed the entry's
                 // order.
                 int aft_insertIdx = editArgOut.registNo;
@@ -147,7 +147,7 @@ namespace WCat_Main
         internal void RunUrlEdit() {
 
             //URLチェック設定変更フォーム起動定義
-            var test = new WCat_Edit_Form.WCat_EditShow();
+            var editShow = new WCat_Edit_Form.WCat_EditShow();
             
             int topIndex = 0;
             //レジストリ情報を取得
@@ -166,19 +166,19 @@ namespace WCat_Main
             string editUrlKey = group.getRegistUrlKey(registNo);
 
             //変更対象のインデックスをセット
-            test.argIn.urlMainKey   = editUrlKey;
-            test.argIn.urlGroupIdx  = -1;
-            test.argIn.registNo     = registNo + 1;
+            editShow.argIn.urlMainKey   = editUrlKey;
+            editShow.argIn.urlGroupIdx  = -1;
+            editShow.argIn.registNo     = registNo + 1;
 
             //URLチェック変更フォーム起動
-            var editArgOut = test.show(test.argIn);
+            var editArgOut = editShow.show(editShow.argIn);
             Application.DoEvents();
 
             switch (editArgOut.retResult)
             {
             case DialogResult.OK:
                 //変更前後No.取得
-                int pre_insertIdx = test.argIn.registNo;
+                int pre_insertIdx = editShow.argIn.registNo;
                 // Both numbers are one-based; a change means the entry was moved to a new
                 // position.
                 int aft_insertIdx = editArgOut.registNo;
@@ -222,7 +222,7 @@ namespace WCat_Main
         internal void RunPackEdit() {
 
             //まとめて変更フォーム起動定義
-            var test = new WCat_Edit_Form.WCat_PackEditShow();
+            var packEditShow = new WCat_Edit_Form.WCat_PackEditShow();
 
             //まとめて変更フォームへ渡す情報を作成
             List<string> editLst = new List<string>();
@@ -267,11 +267,11 @@ namespace WCat_Main
                 }
             }
             
-            test.argIn.editLst = editLst;
-            test.argIn.cEdit = cntEdit;
+            packEditShow.argIn.editLst = editLst;
+            packEditShow.argIn.cEdit = cntEdit;
             
             //まとめて変更フォーム起動
-            var editArgOut = test.show(test.argIn);
+            var editArgOut = packEditShow.show(packEditShow.argIn);
 
             switch (editArgOut.retResult)
             {
