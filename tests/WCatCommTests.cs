@@ -119,6 +119,19 @@ namespace WCat.Tests
             Assert.False(File.Exists("group/group01/k1-UrlInfo.txt"));
             Assert.False(File.Exists("group/group01/k1-HtmlNow.txt"));
             Assert.Equal("k3", new Group(0).getRegistUrlKey(1));
+
+            // A list that cannot be read is left as it was.
+            using (new FileStream("init/grouplist/group01.txt", FileMode.Open, FileAccess.Read, FileShare.Write))
+            {
+                CloseDialogs(() =>
+                {
+                    grp.addUrl("k4", 0, 1);
+                    grp.movUrlInGrp(0, 1);
+                    new Group(0).delUrl(new List<int> { 0 });
+                    new Group(0).delUrl(new List<string> { "k0" });
+                });
+            }
+            Assert.Equal(new[] { "k0", "k3" }, File.ReadAllLines("init/grouplist/group01.txt"));
         }
 
         [Fact]
@@ -161,6 +174,8 @@ namespace WCat.Tests
                 "<link rel=\"stylesheet\" href=\"s.css\"></head></html>");
             var rss = new CtrlRss("work/r.txt", 3, "http://127.0.0.1:8000/top/index.html").getRssList();
             Assert.Equal(new[] { "Feed\thttp://127.0.0.1:8000/feed.xml" }, rss);
+            File.WriteAllText("work/r.txt", "<link rel=\"alternate\" type=\"application/rss+xml\" title=\"No address\">");
+            Assert.Equal(new[] { "No address\t" }, new CtrlRss("work/r.txt", 3, "http://127.0.0.1:8000/").getRssList());
 
             File.WriteAllText("work/f.txt", "<frameset><frame name=\"menu\" src=\"menu.html\">" +
                 "<frame src=\"http://127.0.0.1/body.html\"></frameset>");
@@ -202,6 +217,17 @@ namespace WCat.Tests
             Assert.Equal(25, new CompHtml(0, key).lineComp());
             File.WriteAllText("group/group01/c1-HtmlNow.txt", "a\nb\nc\n");
             Assert.Equal(25, new CompHtml(0, key).lineComp());
+
+            // Contents only: text keeps its case beside a script, text without tags is all content,
+            // a lone tag has none, and a space at a line's end does not join the lines.
+            File.WriteAllText("group/group01/c1-HtmlBef.txt", "<script>s</script><p>Hello</p>\n");
+            File.WriteAllText("group/group01/c1-HtmlNow.txt", "<script>s</script><p>HELLO</p>\n");
+            Assert.Equal(100, new CompHtml(0, key).lineCompConts());
+            File.WriteAllText("group/group01/c1-HtmlBef.txt", "a\nb\n");
+            File.WriteAllText("group/group01/c1-HtmlNow.txt", "a\nc\n");
+            Assert.Equal(50, new CompHtml(0, key).lineCompConts());
+            Assert.Equal("", new HtmlDetect().getHtmlConts("<br>"));
+            Assert.Equal("a\nb", new HtmlDetect().getHtmlConts("<p>a \nb</p>"));
         }
 
         [Fact]

@@ -156,14 +156,13 @@ namespace WCat_Comm
                 }
                 GrpLstFRead.Close(); GrpLstFRead.Dispose();
             }
-            catch (Exception Wex) { MsgBoxCtrl.show(Wex.ToString(), "addUrl-read"); }
+            catch (Exception Wex) { MsgBoxCtrl.show(Wex.ToString(), "addUrl-read"); return; }
 
 
             if (pUrlIdx > WGrpLst.Count){
                 WGrpLst.Insert(WGrpLst.Count, pUrlMainKey);
             }else{
-                // The list is read fully first and then rewritten, so the insert is not atomic. A
-                // failed read leads to a rewrite with only the new key.
+                // The list is read fully first and then rewritten, so the insert is not atomic.
                 WGrpLst.Insert(pUrlIdx - 1, pUrlMainKey);
             }
 
@@ -219,7 +218,7 @@ namespace WCat_Comm
                 GrpLst.Close();
                 GrpLst.Dispose();
             }
-            catch (Exception ex) { MsgBoxCtrl.show(ex.ToString(), "movUrlInGrp-Read"); }
+            catch (Exception ex) { MsgBoxCtrl.show(ex.ToString(), "movUrlInGrp-Read"); return; }
             
             // Both indexes must be below the line count, or the dictionary lookup throws
             // KeyNotFoundException.
@@ -351,11 +350,9 @@ namespace WCat_Comm
                 GrpLst.Close();
                 GrpLst.Dispose();
             }
-            catch (Exception ex) { MsgBoxCtrl.show(ex.ToString(), "delUrl-read"); }
+            catch (Exception ex) { MsgBoxCtrl.show(ex.ToString(), "delUrl-read"); return; }
             {// リストを削除する
                 {
-                    // The file is rewritten even if the read failed, which leaves it empty in that
-                    // case.
                     try
                     {
                         StreamWriter GrpLst = new StreamWriter(tgtFile);
@@ -414,7 +411,7 @@ namespace WCat_Comm
                 GrpLst.Close();
                 GrpLst.Dispose();
             }
-            catch (Exception ex) { MsgBoxCtrl.show(ex.ToString(), "delUrl-read"); }
+            catch (Exception ex) { MsgBoxCtrl.show(ex.ToString(), "delUrl-read"); return; }
             { // リストを削除する
                 {
                     try

@@ -398,8 +398,8 @@ namespace WCat_Comm {
         //-------------------------------------------------------------------------
         protected string makeRssUrl(string pHref, string pUrlName) {
             string retUrl = pHref;
-            // A null href passed in here throws on Contains.
-            if ((pUrlName != null) &&
+            // A tag without href is left as it is.
+            if ((pUrlName != null) && (pHref != null) &&
                 (! pHref.Contains("http://")) && 
                 (! pHref.Contains("https://"))) {
                 if (pHref.StartsWith("/")) {

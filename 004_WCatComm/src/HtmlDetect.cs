@@ -21,9 +21,8 @@ namespace WCat_Comm {
             returnData = this.exceptLenChr(returnData, " ");
             if (returnData.Contains("\n")) {
                 returnData = this.exceptLenChr(returnData, "\n");
-                // Drops a trailing space before each newline, which joins that line to the next
-                // one.
-                returnData = returnData.Replace(" \n", "");
+                // Drops a trailing space before each newline.
+                returnData = returnData.Replace(" \n", "\n");
             }
             returnData = ComFnc.simbolToChar(returnData);   // 特殊文字の変換
 
@@ -54,23 +53,22 @@ namespace WCat_Comm {
         //  開始タグ〜終了タグ間のデータを除外
         //-------------------------------------------------------------------------
         private string exceptTagData(string pSrcData, string pStaTag, string pEndTag) {
-            // The result is lowercased in full, so callers get lowercase text whenever a start tag
-            // is found; with no match the input is returned unchanged.
+            // Tags are searched without regard to case; the text keeps its own case.
             string srcData = pSrcData.ToLower();
             if (!srcData.Contains(pStaTag)) {
                 return pSrcData;
             }
-            string returnData = srcData;
+            string returnData = pSrcData;
             int endPos = 0;
             int staPosA = 0;
             int endPosA = 0;
             // The cap of 10000 bounds the loop; any blocks after that many are left in place.
             for (int i = 0; i < 10000; i++) {
-                staPosA = returnData.IndexOf(pStaTag, endPos);
+                staPosA = returnData.IndexOf(pStaTag, endPos, StringComparison.OrdinalIgnoreCase);
                 if (staPosA == -1) {
                     break;
                 }
-                endPosA = returnData.IndexOf(pEndTag, staPosA);
+                endPosA = returnData.IndexOf(pEndTag, staPosA, StringComparison.OrdinalIgnoreCase);
                 if (endPosA == -1) {
                     break;
                 }
@@ -97,10 +95,10 @@ namespace WCat_Comm {
             // keeps its case; both have the same length here.
             string srcData = pSrcData.ToLower();
             if (!srcData.Contains(">")) {
-                // Returns null when there is no ">", and getHtmlConts then fails on Replace.
-                return null;
+                // Text without any tag is content as a whole.
+                return pSrcData;
             }
-            string contsData = null;
+            string contsData = "";
             int endPos = 0;
             int staPosA = 0;
             int endPosA = 0;
