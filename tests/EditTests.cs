@@ -50,15 +50,20 @@ namespace WCat.Tests
                 string feed = server.Set("feed.xml", "<rss><channel>feed</channel></rss>");
                 NowGroup.GetNowGroup().index = 0;
                 WCatCommTests.Register(3, "20240101000002", "Feeds", server.Root, "<html><head><link rel=\"alternate\" type=\"application/rss+xml\" title=\"F\" href=\"" + feed + "\"></head></html>");
-                File.WriteAllText("group/group04/20240101000002-HtmlBef.txt", "<html></html>");
+                File.WriteAllText("group/group04/20240101000002-HtmlBef.txt", "<html><p>old</p></html>");
                 var checkedOnce = new UrlInfo(3, "20240101000002");
                 checkedOnce.ita01_Status = "◎";
                 checkedOnce.setUrlInfo();
+                string befLines = null;
+                bool diffView = true;
                 CloseDialogs(() => new WCat_EditShow().show(new WCatF_Edit.ArgIn { urlMainKey = "20240101000002", urlGroupIdx = 3, registNo = 1 }), f =>
                 {
                     if (f is WCatF_Edit)
                     {
+                        Ctl<CheckBox>(f, "checkBox_ChgLineConts").Checked ^= true;
+                        befLines = Ctl<TextBox>(f, "textBox_BefLineNum").Text;
                         Ctl<Button>(f, "button_Rss").PerformClick();
+                        diffView = Ctl<Button>(f, "button_DiffView").Enabled;
                         Ctl<Button>(f, "button_EditURL").PerformClick();
                     }
                     else
@@ -68,6 +73,9 @@ namespace WCat.Tests
                     }
                     return false;
                 });
+                // The line counts and the diff button go by the page's own group.
+                Assert.Equal("1", befLines);
+                Assert.False(diffView);
                 var info = new UrlInfo(3, "20240101000002");
                 Assert.Equal(feed, info.ita05_ChkUrl);
                 Assert.Equal(server.Root, info.ita06_OpnUrl);
