@@ -84,7 +84,9 @@ namespace WCat.Tests
             Assert.Equal("Group01", Ctl<TextBox>(main, "textBox_GrpName").Text);
 
             main.Left = 40;
-            main.Close();
+            // With the debug switch for the close guard off, the window still takes its messages.
+            DebugOption.WndProcOn = false;
+            try { main.Close(); } finally { DebugOption.WndProcOn = true; }
             Assert.Equal("0", new WCatInit().ita01_GrpIdx);
             Assert.Equal("40", new WCatInit().itb01_FrmPosX);
             Assert.Empty(Directory.GetFiles("work"));

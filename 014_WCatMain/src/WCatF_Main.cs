@@ -118,9 +118,8 @@ namespace WCat_Main
                         return;
                     }
                 }
-
-                base.WndProc(ref m);
             }
+            base.WndProc(ref m);
             return;
         }
 
