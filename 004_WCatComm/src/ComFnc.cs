@@ -251,7 +251,8 @@ namespace WCat_Comm
         {
             String filePath = null;
             NowGroup nowGrp = NowGroup.GetNowGroup();
-            filePath += ComCst.Dir.Group.Item[pGrpIdx];
+            // -1 stands for the currently selected group, as in GetPathUrlHist.
+            filePath += ComCst.Dir.Group.Item[(pGrpIdx == -1) ? nowGrp.index : pGrpIdx];
             filePath += pUrlMainKey;
             filePath += "-HtmlNow.txt";    //今回のファイル
             return filePath;
@@ -262,7 +263,8 @@ namespace WCat_Comm
         {
             String filePath = null;
             NowGroup nowGrp = NowGroup.GetNowGroup();
-            filePath += ComCst.Dir.Group.Item[pGrpIdx];
+            // -1 stands for the currently selected group, as in GetPathUrlHist.
+            filePath += ComCst.Dir.Group.Item[(pGrpIdx == -1) ? nowGrp.index : pGrpIdx];
             filePath += pUrlMainKey;
             filePath += "-HtmlBef.txt";    //前回のファイル
             return filePath;

@@ -438,9 +438,8 @@ namespace WCat_Edit_Form
         internal void runCheckURLChange(WCatF_Edit.ArgIn pArgIn)
         {
             String urlMainKey = pArgIn.urlMainKey;
-            int grpIdx = (pArgIn.urlGroupIdx == -1) ? NowGroup.GetNowGroup().index : pArgIn.urlGroupIdx;
             // 前回取得データがあるとき
-            if (File.Exists(ComFnc.GetPathUrlBefData(grpIdx, urlMainKey)))
+            if (File.Exists(ComFnc.GetPathUrlBefData(pArgIn.urlGroupIdx, urlMainKey)))
             {
                 // ベースURLテキストボックスと判定先URLテキストボックスが異なったら
                 if (main.textBox_BaseUrl.Text.Trim() != main.textBox_CheckURL.Text.Trim())
@@ -461,16 +460,15 @@ namespace WCat_Edit_Form
         internal void runChgLineConts(WCatF_Edit.ArgIn pArgIn, ComCst.DataKind pTreatSrc)
         {
             String urlMainKey = pArgIn.urlMainKey;
-            int grpIdx = (pArgIn.urlGroupIdx == -1) ? NowGroup.GetNowGroup().index : pArgIn.urlGroupIdx;
             int befLineNum = -1;
             int nowLineNum = -1;
             int chgLinePar = -1;
             int retPar = -1;
             if (pTreatSrc == ComCst.DataKind.Htm)
             {
-                if (File.Exists(ComFnc.GetPathUrlBefData(grpIdx, urlMainKey)))
+                if (File.Exists(ComFnc.GetPathUrlBefData(pArgIn.urlGroupIdx, urlMainKey)))
                 {
-                    CompHtml compHtml = new CompHtml(grpIdx, urlMainKey);
+                    CompHtml compHtml = new CompHtml(pArgIn.urlGroupIdx, urlMainKey);
                     if (main.checkBox_ChgLineConts.Checked == false)
                     {
                         chgLinePar = compHtml.lineComp(ref befLineNum, ref nowLineNum, ref retPar);
@@ -486,7 +484,7 @@ namespace WCat_Edit_Form
                 }
                 else
                 {
-                    setChgLineContsNotBef(ComFnc.GetPathUrlNowData(grpIdx, urlMainKey));
+                    setChgLineContsNotBef(ComFnc.GetPathUrlNowData(pArgIn.urlGroupIdx, urlMainKey));
                 }
             }
             else if (pTreatSrc == ComCst.DataKind.Rss)
